@@ -140,7 +140,7 @@ namespace ExpressionEvaluator.Parser
 					PopFollow();
 					if (state.failed) return retval;
 				}
-				if (state.backtracking == 0)
+				if (state.backtracking == 0 && identifier1.Stop != null)
 				{
 					retval = new ExpressionEvaluator.Parser.Expressions.TypeOrGeneric() { Identifier = input.ToString(identifier1.Start, identifier1.Stop).TrimStart('@'), TypeArguments = generic_argument_list2 };
 				}
