@@ -18,7 +18,7 @@ namespace ExpressionEvaluator.Parser
 		private static readonly BitSet QueryClauseTokens = new BitSet(new int[] { T__136, T__147, T__148, T__158, T__198 });
 
 		// Above 0 inside checked( ); unchecked( ) sets it to 0 until its ')'.
-		public int checkedDepth = 0;
+		private int checkedDepth = 0;
 		// The first token of the last part of the last primary_expression (LPAREN: an argument list).
 		private int lastPartToken;
 
