@@ -103,12 +103,6 @@ namespace ExpressionEvaluator.Parser
 				else
 					mSymbol();
 				break;
-			case '#':
-				if (AtLineStart())
-					mCOMMENT();
-				else
-					mSymbol();
-				break;
 			default:
 				mSymbol();
 				break;
@@ -281,7 +275,7 @@ namespace ExpressionEvaluator.Parser
 			state.type = ExprEvalParser.Verbatim_string_literal;
 		}
 
-		// // and # lines up to the line's end, /* */ comments up to their close; all hidden.
+		// // comments up to the line's end, /* */ comments up to their close; all hidden.
 		private void mCOMMENT()
 		{
 			if (input.LA(1) == '/' && input.LA(2) == '*')
@@ -330,17 +324,6 @@ namespace ExpressionEvaluator.Parser
 				}
 			}
 			throw new NoViableAltException("", 0, 0, input);
-		}
-
-		// True when only white space stands before the current character on its line.
-		private bool AtLineStart()
-		{
-			for (int i = 1; i <= input.CharPositionInLine && !IsNewLine(input.LA(-i)); i++)
-			{
-				if (!IsWhiteSpace(input.LA(-i)))
-					return false;
-			}
-			return true;
 		}
 
 		private static bool IsDigit(int c)

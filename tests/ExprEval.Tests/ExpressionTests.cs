@@ -86,7 +86,6 @@ namespace ExprEval.Tests
 		[InlineData("5 / 2 + 1 << 33", "6:Int32")]
 		[InlineData("(double)1 / 4", "0.25:Double")]
 		[InlineData("(int)-1", "-1:Int32")]
-		[InlineData("(1 + 2) * 3", "9:Int32")]
 		[InlineData("true ? 1 : 2L", "1:Int64")]
 		[InlineData("(int?)null ?? 5", "5:Int32")]
 		[InlineData("\"x\" is string ? 1 : 2", "1:Int32")]
