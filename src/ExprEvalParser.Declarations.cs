@@ -1109,11 +1109,11 @@ namespace ExpressionEvaluator.Parser
 			private static BitSet Of(int[] a, params int[] b) { return new BitSet(Cat(a, b)); }
 
 			// Token groups: names, predefined types, types, modifiers, literals, member and parameter starts.
-			internal static readonly int[] Ids = { IDENTIFIER, DEFINE, ELIF, ENDIF, UNDEF, T__99, T__101, T__102, T__104, T__105, T__109, T__121, T__124, T__126, T__130, T__136, T__137, T__139, T__145, T__147, T__148, T__151, T__152, T__156, T__158, T__161, T__164, T__166, T__171, T__175, T__176, T__187, T__194, T__198, T__200 };
-			internal static readonly int[] Pre = { T__107, T__110, T__113, T__118, T__123, T__133, T__142, T__150, T__155, T__173, T__177, T__181, T__189, T__190, T__193 };
+			internal static readonly int[] Ids = IdentifierTokens.ToArray();
+			internal static readonly int[] Pre = PredefinedTypeTokens.ToArray();
 			internal static readonly int[] Types = Cat(Cat(Ids, Pre), T__196);
 			internal static readonly int[] Mods = { T__100, T__129, T__144, T__154, T__160, T__165, T__167, T__168, T__169, T__174, T__180, T__192, T__195, T__197 };
-			internal static readonly int[] Lits = { Character_literal, FALSE, Hex_number, NULL, NUMBER, Real_literal, STRINGLITERAL, TRUE, Verbatim_string_literal };
+			internal static readonly int[] Lits = LiteralTokens.ToArray();
 			internal static readonly int[] Qids = Cat(Cat(Cat(Ids, Pre), Lits), T__106, T__184);
 			internal static readonly int[] Kinds = Cat(Types, T__116, T__127, T__163, T__143, T__115, T__182, ENUM, T__120, T__128, T__140);
 			internal static readonly int[] StructMembers = Cat(Cat(Kinds, Mods), T__95);
@@ -1121,7 +1121,8 @@ namespace ExpressionEvaluator.Parser
 			internal static readonly int[] Params = Cat(Types, T__95, T__159, T__162, T__170, T__184);
 			internal static readonly int[] InterfaceKinds = Cat(Types, T__127);
 			internal static readonly int[] Accessors = { T__95, T__137, T__176, T__144, T__165, T__167, T__168 };
-			internal static readonly int[] Exprs = { 6, 8, 14, 16, 21, 27, 28, 35, 36, 37, 38, 50, 53, 56, 58, 61, 64, 69, 71, 73, 74, 77, 99, 101, 102, 104, 105, 106, 107, 109, 110, 113, 114, 118, 119, 120, 121, 123, 124, 126, 130, 133, 136, 137, 139, 142, 145, 147, 148, 150, 151, 152, 154, 155, 156, 158, 161, 164, 166, 171, 173, 175, 176, 177, 178, 181, 184, 187, 188, 189, 190, 191, 193, 194, 198, 200, 206 };
+			// The first commit's expression-start sets: '&&' (69) where C# has '&' (68), as TOKENS.md notes.
+			internal static readonly int[] Exprs = Cat(System.Array.FindAll(ExpressionStartTokens.ToArray(), t => t != T__68), T__69);
 			private static readonly int[] Blocks = { SEMI, T__201 };
 			private static readonly int[] VariantParams = Cat(Ids, T__95, T__141, T__159);
 			internal static readonly BitSet ModifierTokens = new BitSet(Mods);

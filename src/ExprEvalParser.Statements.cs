@@ -779,7 +779,8 @@ namespace ExpressionEvaluator.Parser
 		private static partial class Follow
 		{
 			// The tokens that start an expression, a type and a statement.
-			internal static readonly BitSet StmtExprStart = IdentifierTokens.Or(PredefinedTypeTokens).Or(new BitSet(new int[] { Character_literal, FALSE, Hex_number, LPAREN, MINUS, NULL, NUMBER, Real_literal, STRINGLITERAL, TRUE, Verbatim_string_literal, T__64, T__68, T__69, T__71, T__73, T__74, T__77, T__106, T__114, T__119, T__120, T__154, T__178, T__184, T__188, T__191, T__206 }));
+			// The first commit's start sets also hold '&&' (69).
+			internal static readonly BitSet StmtExprStart = ExpressionStartTokens.Or(new BitSet(new int[] { T__69 }));
 			internal static readonly BitSet StmtTypeStart = IdentifierTokens.Or(PredefinedTypeTokens);
 			internal static readonly BitSet StmtStart = StmtExprStart.Or(new BitSet(new int[] { IF, SEMI, USING, T__108, T__116, T__117, T__122, T__132, T__134, T__135, T__138, T__149, T__172, T__183, T__185, T__186, T__192, T__199, T__201 }));
 			static BitSet StmtSet(BitSet set, params int[] tokens) { return set.Or(new BitSet(tokens)); }
