@@ -36,7 +36,7 @@ namespace ExpressionEvaluator.Parser
 				else
 				{
 					name = name == null ? simple : name + "." + simple;
-					t = arity > 0 || name != part.Identifier ? GetType(name) : GetType(part.Identifier);
+					t = GetType(name);
 					if (t == null)
 						continue;
 				}
