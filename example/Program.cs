@@ -12,7 +12,9 @@ if (args.Length != 2)
 	Console.Error.WriteLine("usage: dotnet run --project example -- RULE \"C# text\"");
 	return 2;
 }
-var parser = new ExprEvalParser(new CommonTokenStream(new ExprEvalLexer(new ANTLRStringStream(args[1]))));
+var lexer = new ExprEvalLexer(new ANTLRStringStream(args[1]));
+lexer.TraceDestination = Console.Error;
+var parser = new ExprEvalParser(new CommonTokenStream(lexer));
 parser.TraceDestination = Console.Error;
 MethodInfo rule = typeof(ExprEvalParser).GetMethod(args[0], Type.EmptyTypes);
 if (rule == null || rule.GetCustomAttribute<GrammarRuleAttribute>() == null)
@@ -39,5 +41,6 @@ catch (TargetInvocationException e)
 	Console.Error.WriteLine(e.InnerException.Message);
 	return 1;
 }
-Console.WriteLine(parser.NumberOfSyntaxErrors + " syntax error(s)");
-return parser.NumberOfSyntaxErrors == 0 ? 0 : 1;
+int errors = lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors;
+Console.WriteLine(errors + " syntax error(s)");
+return errors == 0 ? 0 : 1;
