@@ -159,10 +159,13 @@ public partial class ExprEvalParser : Parser
     		        	{
     		        	   // The named form reuses the Argument built by argument_value and only
     		        	   // adds the name. Its passing mode (by value, ref or out) is kept as set
-    		        	   // there.
+    		        	   // there. A value that failed to parse stays null, as in the unnamed form.
     		        	   arg = argument_value101;
+    		        	   if (arg != null)
+    		        	   {
     		        	   arg.IsNamedArgument = true;
     		           arg.Name = argument_name100;
+    		        	   }
     		        	}
     		        }
     		        break;

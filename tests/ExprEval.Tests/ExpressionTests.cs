@@ -158,6 +158,7 @@ namespace ExprEval.Tests
 		[Theory]
 		[InlineData("1 +")]
 		[InlineData("Math.Max(1,")]
+		[InlineData("Math.Max(x: )")]
 		[InlineData("(1 + 2")]
 		[InlineData("new int[] { 1, ")]
 		public void MalformedExpressionCountsASyntaxError(string text)
