@@ -1166,7 +1166,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _constructor_declaration_in_class_member_declaration999 = Of(EOR);
 			public static readonly BitSet _destructor_declaration_in_class_member_declaration1011 = Of(EOR);
 
-			// ExprEvalParser.4.cs: methods, properties, accessors, events, enums
+			// ExprEvalParser.MethodsPropertiesEvents.cs: methods, properties, accessors, events, enums
 			public static readonly BitSet _member_name_in_method_header6779 = Of(LPAREN);
 			public static readonly BitSet _LPAREN_in_method_header6782 = Of(Params, RPAREN);
 			public static readonly BitSet _formal_parameter_list_in_method_header6786 = Of(RPAREN);
@@ -1220,7 +1220,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _81_in_enum_base7238 = Of(T__110, T__113, T__142, T__150, T__173, T__177, T__189, T__190, T__193);
 			public static readonly BitSet _integral_type_in_enum_base7242 = Of(EOR);
 
-			// ExprEvalParser.5.cs: enum bodies, delegates, variant type parameters, constraints
+			// ExprEvalParser.EnumsAndDelegates.cs: enum bodies, delegates, variant type parameters, constraints
 			public static readonly BitSet _201_in_enum_body7255 = Of(Ids, T__95, T__205);
 			public static readonly BitSet _enum_member_declarations_in_enum_body7258 = Of(T__76, T__205);
 			public static readonly BitSet _76_in_enum_body7260 = Of(T__205);
@@ -1267,7 +1267,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _constructor_constraint_in_type_parameter_constraint_list7679 = Of(EOR);
 			public static readonly BitSet _constructor_constraint_in_type_parameter_constraint_list7689 = Of(EOR);
 
-			// ExprEvalParser.6.cs: interface bodies and members
+			// ExprEvalParser.Interfaces.cs: interface bodies and members
 			public static readonly BitSet _201_in_interface_body8046 = Of(Cat(InterfaceKinds, Mods), T__95, T__205);
 			public static readonly BitSet _interface_member_declarations_in_interface_body8050 = Of(T__205);
 			public static readonly BitSet _205_in_interface_body8055 = Of(EOR);
@@ -1316,7 +1316,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _SEMI_in_interface_set_accessor_declaration8467 = Of(EOR);
 			public static readonly BitSet _modifier_in_method_modifiers8488 = Of(Mods, EOR);
 
-			// ExprEvalParser.7.cs: structs
+			// ExprEvalParser.Structs.cs: structs
 			public static readonly BitSet _182_in_struct_declaration8508 = Of(Ids);
 			public static readonly BitSet _type_or_generic_in_struct_declaration8512 = Of(T__81, T__198, T__201);
 			public static readonly BitSet _struct_interfaces_in_struct_declaration8516 = Of(T__198, T__201);
@@ -1331,7 +1331,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _205_in_struct_body8616 = Of(EOR);
 			public static readonly BitSet _struct_member_declaration_in_struct_member_declarations8628 = Of(StructMembers, EOR);
 
-			// ExprEvalParser.8.cs: the list rules
+			// ExprEvalParser.ListRules.cs: the list rules
 			public static readonly BitSet _attributes_in_property_declaration_list14767 = Of(Types, Mods);
 			public static readonly BitSet _modifiers_in_property_declaration_list14772 = Of(Types);
 			public static readonly BitSet _type_in_property_declaration_list14777 = Of(Qids);

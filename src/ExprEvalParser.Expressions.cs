@@ -1498,7 +1498,7 @@ namespace ExpressionEvaluator.Parser
 			private static BitSet ExprStarts(params int[] more) { return ExpressionStartTokens.Or(new BitSet(more)); }
 			private static BitSet ExprTypeStarts(params int[] more) { return IdentifierTokens.Or(PredefinedTypeTokens).Or(new BitSet(new int[] { T__196 })).Or(new BitSet(more)); }
 			private static BitSet ExprOf(params int[] tokens) { return new BitSet(tokens); }
-			// ExprEvalParser.2.cs
+			// ExprEvalParser.PrimaryExpressionParts.cs
 			public static readonly BitSet _predefined_type_in_primary_expression_start1478 = ExprOf(EOR);
 			public static readonly BitSet _identifier_in_primary_expression_start1510 = ExprOf(T__83);
 			public static readonly BitSet _generic_argument_list_in_primary_expression_start1514 = ExprOf(EOR);
@@ -1529,7 +1529,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _argument_in_argument_list1847 = ExprOf(EOR, T__76);
 			public static readonly BitSet _76_in_argument_list1852 = ExprStarts(T__159, T__170);
 			public static readonly BitSet _argument_in_argument_list1856 = ExprOf(EOR, T__76);
-			// ExprEvalParser.3.cs
+			// ExprEvalParser.Arguments.cs
 			public static readonly BitSet _argument_name_in_argument1878 = ExprStarts(T__159, T__170);
 			public static readonly BitSet _argument_value_in_argument1882 = ExprOf(EOR);
 			public static readonly BitSet _argument_value_in_argument1893 = ExprOf(EOR);

@@ -1,4 +1,4 @@
-// The statement rules build no values; this namespace is named by ExprEvalParser.3.cs.
+// The statement rules build no values; this namespace is named by ExprEvalParser.Arguments.cs.
 namespace ExpressionEvaluator.Parser.Statements
 {
 }

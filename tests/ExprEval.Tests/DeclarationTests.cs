@@ -1,5 +1,5 @@
 // Tests of the declaration rules: every kind of class member, interface, struct, enum and delegate
-// declarations, the list rules of ExprEvalParser.8.cs, and recovery from syntax errors.
+// declarations, the list rules of ExprEvalParser.ListRules.cs, and recovery from syntax errors.
 namespace ExprEval.Tests
 {
 	using System.Collections.Generic;
