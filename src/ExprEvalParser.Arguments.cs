@@ -51,11 +51,11 @@ public partial class ExprEvalParser : Parser
 
     		        // Only token 81 in second place selects the named form. Any token in the
     		        // follow set below keeps the argument positional.
-    		        if ((LA1_2 == 81))
+    		        if ((LA1_2 == T__81))
     		        {
     		            alt1 = 1;
     		        }
-    		        else if ((LA1_2 == -1 || LA1_2 == 103 || LA1_2 == 146 || LA1_2 == 8 || LA1_2 == DOT || LA1_2 == ELIF || LA1_2 == ENDIF || LA1_2 == GT || LA1_2 == IDENTIFIER || (LA1_2 >= LPAREN && LA1_2 <= MINUS) || LA1_2 == 47 || LA1_2 == RPAREN || LA1_2 == 58 || (LA1_2 >= 65 && LA1_2 <= 80) || (LA1_2 >= 83 && LA1_2 <= 95) || (LA1_2 >= 97 && LA1_2 <= 99) || (LA1_2 >= 101 && LA1_2 <= 102) || (LA1_2 >= 104 && LA1_2 <= 105) || LA1_2 == 109 || LA1_2 == 121 || LA1_2 == 124 || LA1_2 == 126 || LA1_2 == 130 || (LA1_2 >= 136 && LA1_2 <= 137) || LA1_2 == 139 || LA1_2 == 145 || (LA1_2 >= 147 && LA1_2 <= 148) || (LA1_2 >= 151 && LA1_2 <= 152) || LA1_2 == 156 || LA1_2 == 158 || LA1_2 == 161 || LA1_2 == 164 || LA1_2 == 166 || LA1_2 == 171 || (LA1_2 >= 175 && LA1_2 <= 176) || LA1_2 == 187 || LA1_2 == 194 || LA1_2 == 198 || LA1_2 == 200 || (LA1_2 >= 202 && LA1_2 <= 204)))
+    		        else if ((LA1_2 == EOF || LA1_2 == T__103 || LA1_2 == T__146 || LA1_2 == DEFINE || LA1_2 == DOT || LA1_2 == ELIF || LA1_2 == ENDIF || LA1_2 == GT || LA1_2 == IDENTIFIER || (LA1_2 >= LPAREN && LA1_2 <= MINUS) || LA1_2 == PTR || LA1_2 == RPAREN || LA1_2 == UNDEF || (LA1_2 >= T__65 && LA1_2 <= T__80) || (LA1_2 >= T__83 && LA1_2 <= T__95) || (LA1_2 >= T__97 && LA1_2 <= T__99) || (LA1_2 >= T__101 && LA1_2 <= T__102) || (LA1_2 >= T__104 && LA1_2 <= T__105) || LA1_2 == T__109 || LA1_2 == T__121 || LA1_2 == T__124 || LA1_2 == T__126 || LA1_2 == T__130 || (LA1_2 >= T__136 && LA1_2 <= T__137) || LA1_2 == T__139 || LA1_2 == T__145 || (LA1_2 >= T__147 && LA1_2 <= T__148) || (LA1_2 >= T__151 && LA1_2 <= T__152) || LA1_2 == T__156 || LA1_2 == T__158 || LA1_2 == T__161 || LA1_2 == T__164 || LA1_2 == T__166 || LA1_2 == T__171 || (LA1_2 >= T__175 && LA1_2 <= T__176) || LA1_2 == T__187 || LA1_2 == T__194 || LA1_2 == T__198 || LA1_2 == T__200 || (LA1_2 >= T__202 && LA1_2 <= T__204)))
     		        {
     		            alt1 = 2;
     		        }
@@ -74,15 +74,15 @@ public partial class ExprEvalParser : Parser
     		            throw nvae_d1s1;
     		        }
     		    }
-    		    else if ((LA1_1 == 136))
+    		    else if ((LA1_1 == T__136))
     		    {
     		        int LA1_3 = input.LA(2);
 
-    		        if ((LA1_3 == 81))
+    		        if ((LA1_3 == T__81))
     		        {
     		            alt1 = 1;
     		        }
-    		        else if ((LA1_3 == -1 || LA1_3 == 103 || LA1_3 == 146 || LA1_3 == 8 || LA1_3 == DOT || LA1_3 == ELIF || LA1_3 == ENDIF || LA1_3 == GT || LA1_3 == IDENTIFIER || (LA1_3 >= LPAREN && LA1_3 <= MINUS) || LA1_3 == 47 || LA1_3 == RPAREN || LA1_3 == 58 || (LA1_3 >= 65 && LA1_3 <= 80) || (LA1_3 >= 83 && LA1_3 <= 95) || (LA1_3 >= 97 && LA1_3 <= 99) || (LA1_3 >= 101 && LA1_3 <= 102) || (LA1_3 >= 104 && LA1_3 <= 105) || LA1_3 == 107 || (LA1_3 >= 109 && LA1_3 <= 110) || LA1_3 == 113 || LA1_3 == 118 || LA1_3 == 121 || (LA1_3 >= 123 && LA1_3 <= 124) || LA1_3 == 126 || LA1_3 == 130 || LA1_3 == 133 || (LA1_3 >= 136 && LA1_3 <= 137) || LA1_3 == 139 || LA1_3 == 142 || LA1_3 == 145 || (LA1_3 >= 147 && LA1_3 <= 148) || (LA1_3 >= 150 && LA1_3 <= 152) || (LA1_3 >= 155 && LA1_3 <= 156) || LA1_3 == 158 || LA1_3 == 161 || LA1_3 == 164 || LA1_3 == 166 || LA1_3 == 171 || LA1_3 == 173 || (LA1_3 >= 175 && LA1_3 <= 177) || LA1_3 == 181 || LA1_3 == 187 || (LA1_3 >= 189 && LA1_3 <= 190) || (LA1_3 >= 193 && LA1_3 <= 194) || LA1_3 == 196 || LA1_3 == 198 || LA1_3 == 200 || (LA1_3 >= 202 && LA1_3 <= 204)))
+    		        else if ((LA1_3 == EOF || LA1_3 == T__103 || LA1_3 == T__146 || LA1_3 == DEFINE || LA1_3 == DOT || LA1_3 == ELIF || LA1_3 == ENDIF || LA1_3 == GT || LA1_3 == IDENTIFIER || (LA1_3 >= LPAREN && LA1_3 <= MINUS) || LA1_3 == PTR || LA1_3 == RPAREN || LA1_3 == UNDEF || (LA1_3 >= T__65 && LA1_3 <= T__80) || (LA1_3 >= T__83 && LA1_3 <= T__95) || (LA1_3 >= T__97 && LA1_3 <= T__99) || (LA1_3 >= T__101 && LA1_3 <= T__102) || (LA1_3 >= T__104 && LA1_3 <= T__105) || LA1_3 == T__107 || (LA1_3 >= T__109 && LA1_3 <= T__110) || LA1_3 == T__113 || LA1_3 == T__118 || LA1_3 == T__121 || (LA1_3 >= T__123 && LA1_3 <= T__124) || LA1_3 == T__126 || LA1_3 == T__130 || LA1_3 == T__133 || (LA1_3 >= T__136 && LA1_3 <= T__137) || LA1_3 == T__139 || LA1_3 == T__142 || LA1_3 == T__145 || (LA1_3 >= T__147 && LA1_3 <= T__148) || (LA1_3 >= T__150 && LA1_3 <= T__152) || (LA1_3 >= T__155 && LA1_3 <= T__156) || LA1_3 == T__158 || LA1_3 == T__161 || LA1_3 == T__164 || LA1_3 == T__166 || LA1_3 == T__171 || LA1_3 == T__173 || (LA1_3 >= T__175 && LA1_3 <= T__177) || LA1_3 == T__181 || LA1_3 == T__187 || (LA1_3 >= T__189 && LA1_3 <= T__190) || (LA1_3 >= T__193 && LA1_3 <= T__194) || LA1_3 == T__196 || LA1_3 == T__198 || LA1_3 == T__200 || (LA1_3 >= T__202 && LA1_3 <= T__204)))
     		        {
     		            alt1 = 2;
     		        }
@@ -95,15 +95,15 @@ public partial class ExprEvalParser : Parser
     		            throw nvae_d1s2;
     		        }
     		    }
-    		    else if ((LA1_1 == 8 || LA1_1 == ELIF || LA1_1 == ENDIF || LA1_1 == 58 || LA1_1 == 99 || (LA1_1 >= 101 && LA1_1 <= 102) || (LA1_1 >= 104 && LA1_1 <= 105) || LA1_1 == 109 || LA1_1 == 121 || LA1_1 == 124 || LA1_1 == 126 || LA1_1 == 130 || LA1_1 == 137 || LA1_1 == 139 || LA1_1 == 145 || (LA1_1 >= 147 && LA1_1 <= 148) || (LA1_1 >= 151 && LA1_1 <= 152) || LA1_1 == 156 || LA1_1 == 158 || LA1_1 == 161 || LA1_1 == 164 || LA1_1 == 166 || LA1_1 == 171 || (LA1_1 >= 175 && LA1_1 <= 176) || LA1_1 == 187 || LA1_1 == 194 || LA1_1 == 198 || LA1_1 == 200))
+    		    else if ((LA1_1 == DEFINE || LA1_1 == ELIF || LA1_1 == ENDIF || LA1_1 == UNDEF || LA1_1 == T__99 || (LA1_1 >= T__101 && LA1_1 <= T__102) || (LA1_1 >= T__104 && LA1_1 <= T__105) || LA1_1 == T__109 || LA1_1 == T__121 || LA1_1 == T__124 || LA1_1 == T__126 || LA1_1 == T__130 || LA1_1 == T__137 || LA1_1 == T__139 || LA1_1 == T__145 || (LA1_1 >= T__147 && LA1_1 <= T__148) || (LA1_1 >= T__151 && LA1_1 <= T__152) || LA1_1 == T__156 || LA1_1 == T__158 || LA1_1 == T__161 || LA1_1 == T__164 || LA1_1 == T__166 || LA1_1 == T__171 || (LA1_1 >= T__175 && LA1_1 <= T__176) || LA1_1 == T__187 || LA1_1 == T__194 || LA1_1 == T__198 || LA1_1 == T__200))
     		    {
     		        int LA1_4 = input.LA(2);
 
-    		        if ((LA1_4 == 81))
+    		        if ((LA1_4 == T__81))
     		        {
     		            alt1 = 1;
     		        }
-    		        else if ((LA1_4 == -1 || LA1_4 == 103 || LA1_4 == 146 || LA1_4 == 8 || LA1_4 == DOT || LA1_4 == ELIF || LA1_4 == ENDIF || LA1_4 == GT || LA1_4 == IDENTIFIER || (LA1_4 >= LPAREN && LA1_4 <= MINUS) || LA1_4 == 47 || LA1_4 == RPAREN || LA1_4 == 58 || (LA1_4 >= 65 && LA1_4 <= 80) || (LA1_4 >= 83 && LA1_4 <= 95) || (LA1_4 >= 97 && LA1_4 <= 99) || (LA1_4 >= 101 && LA1_4 <= 102) || (LA1_4 >= 104 && LA1_4 <= 105) || LA1_4 == 109 || LA1_4 == 121 || LA1_4 == 124 || LA1_4 == 126 || LA1_4 == 130 || (LA1_4 >= 136 && LA1_4 <= 137) || LA1_4 == 139 || LA1_4 == 145 || (LA1_4 >= 147 && LA1_4 <= 148) || (LA1_4 >= 151 && LA1_4 <= 152) || LA1_4 == 156 || LA1_4 == 158 || LA1_4 == 161 || LA1_4 == 164 || LA1_4 == 166 || LA1_4 == 171 || (LA1_4 >= 175 && LA1_4 <= 176) || LA1_4 == 187 || LA1_4 == 194 || LA1_4 == 198 || LA1_4 == 200 || (LA1_4 >= 202 && LA1_4 <= 204)))
+    		        else if ((LA1_4 == EOF || LA1_4 == T__103 || LA1_4 == T__146 || LA1_4 == DEFINE || LA1_4 == DOT || LA1_4 == ELIF || LA1_4 == ENDIF || LA1_4 == GT || LA1_4 == IDENTIFIER || (LA1_4 >= LPAREN && LA1_4 <= MINUS) || LA1_4 == PTR || LA1_4 == RPAREN || LA1_4 == UNDEF || (LA1_4 >= T__65 && LA1_4 <= T__80) || (LA1_4 >= T__83 && LA1_4 <= T__95) || (LA1_4 >= T__97 && LA1_4 <= T__99) || (LA1_4 >= T__101 && LA1_4 <= T__102) || (LA1_4 >= T__104 && LA1_4 <= T__105) || LA1_4 == T__109 || LA1_4 == T__121 || LA1_4 == T__124 || LA1_4 == T__126 || LA1_4 == T__130 || (LA1_4 >= T__136 && LA1_4 <= T__137) || LA1_4 == T__139 || LA1_4 == T__145 || (LA1_4 >= T__147 && LA1_4 <= T__148) || (LA1_4 >= T__151 && LA1_4 <= T__152) || LA1_4 == T__156 || LA1_4 == T__158 || LA1_4 == T__161 || LA1_4 == T__164 || LA1_4 == T__166 || LA1_4 == T__171 || (LA1_4 >= T__175 && LA1_4 <= T__176) || LA1_4 == T__187 || LA1_4 == T__194 || LA1_4 == T__198 || LA1_4 == T__200 || (LA1_4 >= T__202 && LA1_4 <= T__204)))
     		        {
     		            alt1 = 2;
     		        }
@@ -116,7 +116,7 @@ public partial class ExprEvalParser : Parser
     		            throw nvae_d1s4;
     		        }
     		    }
-    		    else if ((LA1_1 == 6 || LA1_1 == 21 || LA1_1 == Hex_number || (LA1_1 >= LPAREN && LA1_1 <= NUMBER) || LA1_1 == 50 || LA1_1 == 53 || LA1_1 == 56 || LA1_1 == 61 || LA1_1 == 64 || LA1_1 == 69 || LA1_1 == 71 || (LA1_1 >= 73 && LA1_1 <= 74) || LA1_1 == 77 || (LA1_1 >= 106 && LA1_1 <= 107) || LA1_1 == 110 || (LA1_1 >= 113 && LA1_1 <= 114) || (LA1_1 >= 118 && LA1_1 <= 120) || LA1_1 == 123 || LA1_1 == 133 || LA1_1 == 142 || LA1_1 == 150 || (LA1_1 >= 154 && LA1_1 <= 155) || LA1_1 == 159 || LA1_1 == 170 || LA1_1 == 173 || (LA1_1 >= 177 && LA1_1 <= 178) || LA1_1 == 181 || LA1_1 == 184 || (LA1_1 >= 188 && LA1_1 <= 191) || LA1_1 == 193 || LA1_1 == 206))
+    		    else if ((LA1_1 == Character_literal || LA1_1 == FALSE || LA1_1 == Hex_number || (LA1_1 >= LPAREN && LA1_1 <= NUMBER) || LA1_1 == Real_literal || LA1_1 == STRINGLITERAL || LA1_1 == TRUE || LA1_1 == Verbatim_string_literal || LA1_1 == T__64 || LA1_1 == T__69 || LA1_1 == T__71 || (LA1_1 >= T__73 && LA1_1 <= T__74) || LA1_1 == T__77 || (LA1_1 >= T__106 && LA1_1 <= T__107) || LA1_1 == T__110 || (LA1_1 >= T__113 && LA1_1 <= T__114) || (LA1_1 >= T__118 && LA1_1 <= T__120) || LA1_1 == T__123 || LA1_1 == T__133 || LA1_1 == T__142 || LA1_1 == T__150 || (LA1_1 >= T__154 && LA1_1 <= T__155) || LA1_1 == T__159 || LA1_1 == T__170 || LA1_1 == T__173 || (LA1_1 >= T__177 && LA1_1 <= T__178) || LA1_1 == T__181 || LA1_1 == T__184 || (LA1_1 >= T__188 && LA1_1 <= T__191) || LA1_1 == T__193 || LA1_1 == T__206))
     		    {
     		        // None of these first tokens can start a name, so the argument is positional
     		        // without looking at a second token.
@@ -227,7 +227,7 @@ public partial class ExprEvalParser : Parser
 
     			if (state.failed) return name;
 
-    			Match(input,81,Follow._81_in_argument_name1916); if (state.failed) return name;
+    			Match(input,T__81,Follow._81_in_argument_name1916); if (state.failed) return name;
     			if ( state.backtracking == 0 )
     			{
     			   // The name is the source text spanning the identifier's start and stop tokens.
@@ -273,17 +273,17 @@ public partial class ExprEvalParser : Parser
     		    // One token decides the passing mode. Token 170 ('ref') and token 159 ('out') are
     		    // checked separately, and every other accepted start token begins a by-value
     		    // expression.
-    		    if ((LA2_1 == 6 || LA2_1 == 8 || LA2_1 == ELIF || LA2_1 == ENDIF || LA2_1 == 21 || (LA2_1 >= Hex_number && LA2_1 <= IDENTIFIER) || (LA2_1 >= LPAREN && LA2_1 <= NUMBER) || LA2_1 == 50 || LA2_1 == 53 || LA2_1 == 56 || LA2_1 == 58 || LA2_1 == 61 || LA2_1 == 64 || LA2_1 == 69 || LA2_1 == 71 || (LA2_1 >= 73 && LA2_1 <= 74) || LA2_1 == 77 || LA2_1 == 99 || (LA2_1 >= 101 && LA2_1 <= 102) || (LA2_1 >= 104 && LA2_1 <= 107) || (LA2_1 >= 109 && LA2_1 <= 110) || (LA2_1 >= 113 && LA2_1 <= 114) || (LA2_1 >= 118 && LA2_1 <= 121) || (LA2_1 >= 123 && LA2_1 <= 124) || LA2_1 == 126 || LA2_1 == 130 || LA2_1 == 133 || (LA2_1 >= 136 && LA2_1 <= 137) || LA2_1 == 139 || LA2_1 == 142 || LA2_1 == 145 || (LA2_1 >= 147 && LA2_1 <= 148) || (LA2_1 >= 150 && LA2_1 <= 152) || (LA2_1 >= 154 && LA2_1 <= 156) || LA2_1 == 158 || LA2_1 == 161 || LA2_1 == 164 || LA2_1 == 166 || LA2_1 == 171 || LA2_1 == 173 || (LA2_1 >= 175 && LA2_1 <= 178) || LA2_1 == 181 || LA2_1 == 184 || (LA2_1 >= 187 && LA2_1 <= 191) || (LA2_1 >= 193 && LA2_1 <= 194) || LA2_1 == 198 || LA2_1 == 200 || LA2_1 == 206))
+    		    if ((LA2_1 == Character_literal || LA2_1 == DEFINE || LA2_1 == ELIF || LA2_1 == ENDIF || LA2_1 == FALSE || (LA2_1 >= Hex_number && LA2_1 <= IDENTIFIER) || (LA2_1 >= LPAREN && LA2_1 <= NUMBER) || LA2_1 == Real_literal || LA2_1 == STRINGLITERAL || LA2_1 == TRUE || LA2_1 == UNDEF || LA2_1 == Verbatim_string_literal || LA2_1 == T__64 || LA2_1 == T__69 || LA2_1 == T__71 || (LA2_1 >= T__73 && LA2_1 <= T__74) || LA2_1 == T__77 || LA2_1 == T__99 || (LA2_1 >= T__101 && LA2_1 <= T__102) || (LA2_1 >= T__104 && LA2_1 <= T__107) || (LA2_1 >= T__109 && LA2_1 <= T__110) || (LA2_1 >= T__113 && LA2_1 <= T__114) || (LA2_1 >= T__118 && LA2_1 <= T__121) || (LA2_1 >= T__123 && LA2_1 <= T__124) || LA2_1 == T__126 || LA2_1 == T__130 || LA2_1 == T__133 || (LA2_1 >= T__136 && LA2_1 <= T__137) || LA2_1 == T__139 || LA2_1 == T__142 || LA2_1 == T__145 || (LA2_1 >= T__147 && LA2_1 <= T__148) || (LA2_1 >= T__150 && LA2_1 <= T__152) || (LA2_1 >= T__154 && LA2_1 <= T__156) || LA2_1 == T__158 || LA2_1 == T__161 || LA2_1 == T__164 || LA2_1 == T__166 || LA2_1 == T__171 || LA2_1 == T__173 || (LA2_1 >= T__175 && LA2_1 <= T__178) || LA2_1 == T__181 || LA2_1 == T__184 || (LA2_1 >= T__187 && LA2_1 <= T__191) || (LA2_1 >= T__193 && LA2_1 <= T__194) || LA2_1 == T__198 || LA2_1 == T__200 || LA2_1 == T__206))
     		    {
     		        alt2 = 1;
     		    }
-    		    else if ((LA2_1 == 170))
+    		    else if ((LA2_1 == T__170))
     		    {
     		        // The 'ref' token is not consumed here; ref_variable_reference matches it
     		        // itself. 'out', by contrast, is matched at the start of case 3.
     		        alt2 = 2;
     		    }
-    		    else if ((LA2_1 == 159))
+    		    else if ((LA2_1 == T__159))
     		    {
     		        alt2 = 3;
     		    }
@@ -344,7 +344,7 @@ public partial class ExprEvalParser : Parser
     		        {
     		        	// 'out' is consumed here, before its target. The target is any expression
     		        	// as read by variable_reference.
-    		        	Match(input,159,Follow._159_in_argument_value1958); if (state.failed) return arg;
+    		        	Match(input,T__159,Follow._159_in_argument_value1958); if (state.failed) return arg;
     		        	PushFollow(Follow._variable_reference_in_argument_value1962);
     		        	v = variable_reference();
     		        	PopFollow();
@@ -393,7 +393,7 @@ public partial class ExprEvalParser : Parser
     		// ExprEval.g3:335:5: ( 'ref' ( '(' type ')' ( ref_variable_reference | variable_reference ) | variable_reference ) )
     		// ExprEval.g3:335:5: 'ref' ( '(' type ')' ( ref_variable_reference | variable_reference ) | variable_reference )
     		{
-    			Match(input,170,Follow._170_in_ref_variable_reference1980); if (state.failed) return exp;
+    			Match(input,T__170,Follow._170_in_ref_variable_reference1980); if (state.failed) return exp;
     			// ExprEval.g3:336:3: ( '(' type ')' ( ref_variable_reference | variable_reference ) | variable_reference )
     			int alt4 = 2;
     			try 
@@ -417,7 +417,7 @@ public partial class ExprEvalParser : Parser
     			            alt4 = 2;
     			        }
     			    }
-    			    else if ((LA4_1 == 6 || LA4_1 == 8 || LA4_1 == ELIF || LA4_1 == ENDIF || LA4_1 == 21 || (LA4_1 >= Hex_number && LA4_1 <= IDENTIFIER) || (LA4_1 >= MINUS && LA4_1 <= NUMBER) || LA4_1 == 50 || LA4_1 == 53 || LA4_1 == 56 || LA4_1 == 58 || LA4_1 == 61 || LA4_1 == 64 || LA4_1 == 69 || LA4_1 == 71 || (LA4_1 >= 73 && LA4_1 <= 74) || LA4_1 == 77 || LA4_1 == 99 || (LA4_1 >= 101 && LA4_1 <= 102) || (LA4_1 >= 104 && LA4_1 <= 107) || (LA4_1 >= 109 && LA4_1 <= 110) || (LA4_1 >= 113 && LA4_1 <= 114) || (LA4_1 >= 118 && LA4_1 <= 121) || (LA4_1 >= 123 && LA4_1 <= 124) || LA4_1 == 126 || LA4_1 == 130 || LA4_1 == 133 || (LA4_1 >= 136 && LA4_1 <= 137) || LA4_1 == 139 || LA4_1 == 142 || LA4_1 == 145 || (LA4_1 >= 147 && LA4_1 <= 148) || (LA4_1 >= 150 && LA4_1 <= 152) || (LA4_1 >= 154 && LA4_1 <= 156) || LA4_1 == 158 || LA4_1 == 161 || LA4_1 == 164 || LA4_1 == 166 || LA4_1 == 171 || LA4_1 == 173 || (LA4_1 >= 175 && LA4_1 <= 178) || LA4_1 == 181 || LA4_1 == 184 || (LA4_1 >= 187 && LA4_1 <= 191) || (LA4_1 >= 193 && LA4_1 <= 194) || LA4_1 == 198 || LA4_1 == 200 || LA4_1 == 206))
+    			    else if ((LA4_1 == Character_literal || LA4_1 == DEFINE || LA4_1 == ELIF || LA4_1 == ENDIF || LA4_1 == FALSE || (LA4_1 >= Hex_number && LA4_1 <= IDENTIFIER) || (LA4_1 >= MINUS && LA4_1 <= NUMBER) || LA4_1 == Real_literal || LA4_1 == STRINGLITERAL || LA4_1 == TRUE || LA4_1 == UNDEF || LA4_1 == Verbatim_string_literal || LA4_1 == T__64 || LA4_1 == T__69 || LA4_1 == T__71 || (LA4_1 >= T__73 && LA4_1 <= T__74) || LA4_1 == T__77 || LA4_1 == T__99 || (LA4_1 >= T__101 && LA4_1 <= T__102) || (LA4_1 >= T__104 && LA4_1 <= T__107) || (LA4_1 >= T__109 && LA4_1 <= T__110) || (LA4_1 >= T__113 && LA4_1 <= T__114) || (LA4_1 >= T__118 && LA4_1 <= T__121) || (LA4_1 >= T__123 && LA4_1 <= T__124) || LA4_1 == T__126 || LA4_1 == T__130 || LA4_1 == T__133 || (LA4_1 >= T__136 && LA4_1 <= T__137) || LA4_1 == T__139 || LA4_1 == T__142 || LA4_1 == T__145 || (LA4_1 >= T__147 && LA4_1 <= T__148) || (LA4_1 >= T__150 && LA4_1 <= T__152) || (LA4_1 >= T__154 && LA4_1 <= T__156) || LA4_1 == T__158 || LA4_1 == T__161 || LA4_1 == T__164 || LA4_1 == T__166 || LA4_1 == T__171 || LA4_1 == T__173 || (LA4_1 >= T__175 && LA4_1 <= T__178) || LA4_1 == T__181 || LA4_1 == T__184 || (LA4_1 >= T__187 && LA4_1 <= T__191) || (LA4_1 >= T__193 && LA4_1 <= T__194) || LA4_1 == T__198 || LA4_1 == T__200 || LA4_1 == T__206))
     			    {
     			        alt4 = 2;
     			    }
@@ -453,11 +453,11 @@ public partial class ExprEvalParser : Parser
 
     			        	    // Another 'ref' after the type prefix recurses, so "ref (T) ref x"
     			        	    // nests. The inner call consumes that second 'ref'.
-    			        	    if ((LA3_1 == 170))
+    			        	    if ((LA3_1 == T__170))
     			        	    {
     			        	        alt3 = 1;
     			        	    }
-    			        	    else if ((LA3_1 == 6 || LA3_1 == 8 || LA3_1 == ELIF || LA3_1 == ENDIF || LA3_1 == 21 || (LA3_1 >= Hex_number && LA3_1 <= IDENTIFIER) || (LA3_1 >= LPAREN && LA3_1 <= NUMBER) || LA3_1 == 50 || LA3_1 == 53 || LA3_1 == 56 || LA3_1 == 58 || LA3_1 == 61 || LA3_1 == 64 || LA3_1 == 69 || LA3_1 == 71 || (LA3_1 >= 73 && LA3_1 <= 74) || LA3_1 == 77 || LA3_1 == 99 || (LA3_1 >= 101 && LA3_1 <= 102) || (LA3_1 >= 104 && LA3_1 <= 107) || (LA3_1 >= 109 && LA3_1 <= 110) || (LA3_1 >= 113 && LA3_1 <= 114) || (LA3_1 >= 118 && LA3_1 <= 121) || (LA3_1 >= 123 && LA3_1 <= 124) || LA3_1 == 126 || LA3_1 == 130 || LA3_1 == 133 || (LA3_1 >= 136 && LA3_1 <= 137) || LA3_1 == 139 || LA3_1 == 142 || LA3_1 == 145 || (LA3_1 >= 147 && LA3_1 <= 148) || (LA3_1 >= 150 && LA3_1 <= 152) || (LA3_1 >= 154 && LA3_1 <= 156) || LA3_1 == 158 || LA3_1 == 161 || LA3_1 == 164 || LA3_1 == 166 || LA3_1 == 171 || LA3_1 == 173 || (LA3_1 >= 175 && LA3_1 <= 178) || LA3_1 == 181 || LA3_1 == 184 || (LA3_1 >= 187 && LA3_1 <= 191) || (LA3_1 >= 193 && LA3_1 <= 194) || LA3_1 == 198 || LA3_1 == 200 || LA3_1 == 206))
+    			        	    else if ((LA3_1 == Character_literal || LA3_1 == DEFINE || LA3_1 == ELIF || LA3_1 == ENDIF || LA3_1 == FALSE || (LA3_1 >= Hex_number && LA3_1 <= IDENTIFIER) || (LA3_1 >= LPAREN && LA3_1 <= NUMBER) || LA3_1 == Real_literal || LA3_1 == STRINGLITERAL || LA3_1 == TRUE || LA3_1 == UNDEF || LA3_1 == Verbatim_string_literal || LA3_1 == T__64 || LA3_1 == T__69 || LA3_1 == T__71 || (LA3_1 >= T__73 && LA3_1 <= T__74) || LA3_1 == T__77 || LA3_1 == T__99 || (LA3_1 >= T__101 && LA3_1 <= T__102) || (LA3_1 >= T__104 && LA3_1 <= T__107) || (LA3_1 >= T__109 && LA3_1 <= T__110) || (LA3_1 >= T__113 && LA3_1 <= T__114) || (LA3_1 >= T__118 && LA3_1 <= T__121) || (LA3_1 >= T__123 && LA3_1 <= T__124) || LA3_1 == T__126 || LA3_1 == T__130 || LA3_1 == T__133 || (LA3_1 >= T__136 && LA3_1 <= T__137) || LA3_1 == T__139 || LA3_1 == T__142 || LA3_1 == T__145 || (LA3_1 >= T__147 && LA3_1 <= T__148) || (LA3_1 >= T__150 && LA3_1 <= T__152) || (LA3_1 >= T__154 && LA3_1 <= T__156) || LA3_1 == T__158 || LA3_1 == T__161 || LA3_1 == T__164 || LA3_1 == T__166 || LA3_1 == T__171 || LA3_1 == T__173 || (LA3_1 >= T__175 && LA3_1 <= T__178) || LA3_1 == T__181 || LA3_1 == T__184 || (LA3_1 >= T__187 && LA3_1 <= T__191) || (LA3_1 >= T__193 && LA3_1 <= T__194) || LA3_1 == T__198 || LA3_1 == T__200 || LA3_1 == T__206))
     			        	    {
     			        	        alt3 = 2;
     			        	    }
@@ -612,11 +612,11 @@ public partial class ExprEvalParser : Parser
     				    // A rank marker is recognised only when token 95 is followed by token 76
     				    // or 96. Any other pair ends the loop and leaves token 95 unconsumed for
     				    // the caller.
-    				    if ((LA5_1 == 95))
+    				    if ((LA5_1 == T__95))
     				    {
     				        int LA5_3 = input.LA(2);
 
-    				        if ((LA5_3 == 76 || LA5_3 == 96))
+    				        if ((LA5_3 == T__76 || LA5_3 == T__96))
     				        {
     				            alt5 = 1;
     				        }

@@ -985,7 +985,7 @@ namespace ExpressionEvaluator.Parser
 				PopFollow();
 				if (state.failed) return;
 				while (input.LA(1) == T__76 && IdentifierTokens.Member(input.LA(2)) && (input.LA(2) != T__198
-					|| input.LA(3) == -1 || input.LA(3) == SEMI || input.LA(3) == DOT || input.LA(3) == T__76 || input.LA(3) == T__82 || input.LA(3) == T__83 || input.LA(3) == T__201))
+					|| input.LA(3) == EOF || input.LA(3) == SEMI || input.LA(3) == DOT || input.LA(3) == T__76 || input.LA(3) == T__82 || input.LA(3) == T__83 || input.LA(3) == T__201))
 				{
 					Match(input, T__76, Follow._76_in_secondary_constraint_list); if (state.failed) return;
 					PushFollow(Follow._type_name_in_secondary_constraint_list);

@@ -11,7 +11,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
 
         try
         {
-            Match(input, 201, Follow._201_in_enum_body7255);
+            Match(input, T__201, Follow._201_in_enum_body7255);
             // Match does not throw while backtracking; it sets state.failed. Each step must return
             // at once so the failed attempt does not consume further input.
             if (state.failed) return;
@@ -25,7 +25,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
 
                     // The members are optional. If the next token cannot start a member, only 201
                     // and 205 are matched, so an empty body is accepted.
-                    if ( (LA204_0 == 8 || LA204_0 == 14 || LA204_0 == 16 || LA204_0 == 28 || LA204_0 == 58 || LA204_0 == 95 || LA204_0 == 99 || LA204_0 == 101 || LA204_0 == 102 || (LA204_0 >= 104 && LA204_0 <= 105) || LA204_0 == 109 || LA204_0 == 121 || LA204_0 == 124 || LA204_0 == 126 || LA204_0 == 130 || LA204_0 == 136 || LA204_0 == 137 || LA204_0 == 139 || LA204_0 == 145 || (LA204_0 >= 147 && LA204_0 <= 148) || (LA204_0 >= 151 && LA204_0 <= 152) || LA204_0 == 156 || LA204_0 == 158 || LA204_0 == 161 || LA204_0 == 164 || LA204_0 == 166 || LA204_0 == 171 || (LA204_0 >= 175 && LA204_0 <= 176) || LA204_0 == 187 || LA204_0 == 194 || LA204_0 == 198 || LA204_0 == 200) )
+                    if ( (LA204_0 == DEFINE || LA204_0 == ELIF || LA204_0 == ENDIF || LA204_0 == IDENTIFIER || LA204_0 == UNDEF || LA204_0 == T__95 || LA204_0 == T__99 || LA204_0 == T__101 || LA204_0 == T__102 || (LA204_0 >= T__104 && LA204_0 <= T__105) || LA204_0 == T__109 || LA204_0 == T__121 || LA204_0 == T__124 || LA204_0 == T__126 || LA204_0 == T__130 || LA204_0 == T__136 || LA204_0 == T__137 || LA204_0 == T__139 || LA204_0 == T__145 || (LA204_0 >= T__147 && LA204_0 <= T__148) || (LA204_0 >= T__151 && LA204_0 <= T__152) || LA204_0 == T__156 || LA204_0 == T__158 || LA204_0 == T__161 || LA204_0 == T__164 || LA204_0 == T__166 || LA204_0 == T__171 || (LA204_0 >= T__175 && LA204_0 <= T__176) || LA204_0 == T__187 || LA204_0 == T__194 || LA204_0 == T__198 || LA204_0 == T__200) )
                     {
                         alt204 = 1;
                     }
@@ -84,7 +84,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
             finally
             {
             }
-            Match(input, 205, Follow._205_in_enum_body7267);
+            Match(input, T__205, Follow._205_in_enum_body7267);
             if (state.failed) return ;
 
         }
@@ -134,7 +134,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                             // This set must stay equal to the one in enum_body; it is the start
                             // set of enum_member_declaration. It holds 95 because a member may
                             // open with attributes, plus the tokens accepted by identifier.
-                            if ( (LA205_1 == 8 || LA205_1 == 14 || LA205_1 == 16 || LA205_1 == 28 || LA205_1 == 58 || LA205_1 == 95 || LA205_1 == 99 || LA205_1 == 101 || LA205_1 == 102 || (LA205_1 >= 104 && LA205_1 <= 105) || LA205_1 == 109 || LA205_1 == 121 || LA205_1 == 124 || LA205_1 == 126 || LA205_1 == 130 || LA205_1 == 136 || LA205_1 == 137 || LA205_1 == 139 || LA205_1 == 145 || (LA205_1 >= 147 && LA205_1 <= 148) || (LA205_1 >= 151 && LA205_1 <= 152) || LA205_1 == 156 || LA205_1 == 158 || LA205_1 == 161 || LA205_1 == 164 || LA205_1 == 166 || LA205_1 == 171 || (LA205_1 >= 175 && LA205_1 <= 176) || LA205_1 == 187 || LA205_1 == 194 || LA205_1 == 198 || LA205_1 == 200) )
+                            if ( (LA205_1 == DEFINE || LA205_1 == ELIF || LA205_1 == ENDIF || LA205_1 == IDENTIFIER || LA205_1 == UNDEF || LA205_1 == T__95 || LA205_1 == T__99 || LA205_1 == T__101 || LA205_1 == T__102 || (LA205_1 >= T__104 && LA205_1 <= T__105) || LA205_1 == T__109 || LA205_1 == T__121 || LA205_1 == T__124 || LA205_1 == T__126 || LA205_1 == T__130 || LA205_1 == T__136 || LA205_1 == T__137 || LA205_1 == T__139 || LA205_1 == T__145 || (LA205_1 >= T__147 && LA205_1 <= T__148) || (LA205_1 >= T__151 && LA205_1 <= T__152) || LA205_1 == T__156 || LA205_1 == T__158 || LA205_1 == T__161 || LA205_1 == T__164 || LA205_1 == T__166 || LA205_1 == T__171 || (LA205_1 >= T__175 && LA205_1 <= T__176) || LA205_1 == T__187 || LA205_1 == T__194 || LA205_1 == T__198 || LA205_1 == T__200) )
                             {
                                 alt205 = 1;
                             }
@@ -202,7 +202,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                     int LA206_0 = input.LA(1);
 
                     // Attributes are optional and are tried only when the member starts with 95.
-                    if ( (LA206_0 == 95) )
+                    if ( (LA206_0 == T__95) )
                     {
                         alt206 = 1;
                     }
@@ -388,7 +388,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
 
                     // Parameters are optional. If the next token is outside this set, RPAREN must
                     // follow LPAREN directly.
-                    if ( (LA210_0 == 8 || LA210_0 == 14 || LA210_0 == 16 || LA210_0 == 28 || LA210_0 == 58 || LA210_0 == 95 || LA210_0 == 99 || LA210_0 == 101 || LA210_0 == 102 || (LA210_0 >= 104 && LA210_0 <= 105) || LA210_0 == 107 || (LA210_0 >= 109 && LA210_0 <= 110) || LA210_0 == 113 || LA210_0 == 118 || LA210_0 == 121 || LA210_0 == 123 || LA210_0 == 124 || LA210_0 == 126 || LA210_0 == 130 || LA210_0 == 133 || (LA210_0 >= 136 && LA210_0 <= 137) || LA210_0 == 139 || LA210_0 == 142 || LA210_0 == 145 || (LA210_0 >= 147 && LA210_0 <= 148) || (LA210_0 >= 150 && LA210_0 <= 152) || (LA210_0 >= 155 && LA210_0 <= 156) || (LA210_0 >= 158 && LA210_0 <= 159) || (LA210_0 >= 161 && LA210_0 <= 162) || LA210_0 == 164 || LA210_0 == 166 || (LA210_0 >= 170 && LA210_0 <= 171) || LA210_0 == 173 || (LA210_0 >= 175 && LA210_0 <= 177) || LA210_0 == 181 || LA210_0 == 184 || LA210_0 == 187 || (LA210_0 >= 189 && LA210_0 <= 190) || (LA210_0 >= 193 && LA210_0 <= 194) || LA210_0 == 196 || LA210_0 == 198 || LA210_0 == 200) )
+                    if ( (LA210_0 == DEFINE || LA210_0 == ELIF || LA210_0 == ENDIF || LA210_0 == IDENTIFIER || LA210_0 == UNDEF || LA210_0 == T__95 || LA210_0 == T__99 || LA210_0 == T__101 || LA210_0 == T__102 || (LA210_0 >= T__104 && LA210_0 <= T__105) || LA210_0 == T__107 || (LA210_0 >= T__109 && LA210_0 <= T__110) || LA210_0 == T__113 || LA210_0 == T__118 || LA210_0 == T__121 || LA210_0 == T__123 || LA210_0 == T__124 || LA210_0 == T__126 || LA210_0 == T__130 || LA210_0 == T__133 || (LA210_0 >= T__136 && LA210_0 <= T__137) || LA210_0 == T__139 || LA210_0 == T__142 || LA210_0 == T__145 || (LA210_0 >= T__147 && LA210_0 <= T__148) || (LA210_0 >= T__150 && LA210_0 <= T__152) || (LA210_0 >= T__155 && LA210_0 <= T__156) || (LA210_0 >= T__158 && LA210_0 <= T__159) || (LA210_0 >= T__161 && LA210_0 <= T__162) || LA210_0 == T__164 || LA210_0 == T__166 || (LA210_0 >= T__170 && LA210_0 <= T__171) || LA210_0 == T__173 || (LA210_0 >= T__175 && LA210_0 <= T__177) || LA210_0 == T__181 || LA210_0 == T__184 || LA210_0 == T__187 || (LA210_0 >= T__189 && LA210_0 <= T__190) || (LA210_0 >= T__193 && LA210_0 <= T__194) || LA210_0 == T__196 || LA210_0 == T__198 || LA210_0 == T__200) )
                     {
                         alt210 = 1;
                     }
@@ -489,7 +489,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
             	            // These tokens are the start set of modifier. Any other token ends the
             	            // loop; it does not raise an error if at least one modifier was
             	            // already matched.
-            	            if ( (LA209_0 == 100 || LA209_0 == 129 || LA209_0 == 144 || LA209_0 == T__154 || LA209_0 == 160 || LA209_0 == 165 || (LA209_0 >= T__167 && LA209_0 <= T__169) || LA209_0 == T__174 || LA209_0 == 180 || LA209_0 == 192 || LA209_0 == 195 || LA209_0 == T__197) )
+            	            if ( (LA209_0 == T__100 || LA209_0 == T__129 || LA209_0 == T__144 || LA209_0 == T__154 || LA209_0 == T__160 || LA209_0 == T__165 || (LA209_0 >= T__167 && LA209_0 <= T__169) || LA209_0 == T__174 || LA209_0 == T__180 || LA209_0 == T__192 || LA209_0 == T__195 || LA209_0 == T__197) )
             	            {
             	                alt209 = 1;
             	            }
@@ -667,7 +667,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                     int LA213_0 = input.LA(1);
 
                     // Each type parameter may start with attributes when the next token is 95.
-                    if ( (LA213_0 == 95) )
+                    if ( (LA213_0 == T__95) )
                     {
                         alt213 = 1;
                     }
@@ -917,25 +917,25 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                         alt219 = 1;
                         }
                         break;
-                    case 8:
-                    case 14:
-                    case 16:
-                    case 28:
-                    case 58:
-                    case 99:
+                    case DEFINE:
+                    case ELIF:
+                    case ENDIF:
+                    case IDENTIFIER:
+                    case UNDEF:
+                    case T__99:
                     case T__101:
                     case T__102:
                     case T__104:
                     case T__105:
                     case T__109:
-                    case 121:
+                    case T__121:
                     case T__124:
-                    case 126:
+                    case T__126:
                     case T__130:
                     case T__136:
                     case T__137:
-                    case 139:
-                    case 145:
+                    case T__139:
+                    case T__145:
                     case T__147:
                     case T__148:
                     case T__151:
@@ -944,11 +944,11 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                     case T__158:
                     case T__161:
                     case T__164:
-                    case 166:
+                    case T__166:
                     case T__171:
                     case T__175:
                     case T__176:
-                    case 187:
+                    case T__187:
                     case T__194:
                     case T__198:
                     case T__200:
@@ -1009,7 +1009,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
             	    	            // This is the alternative-2 start set without T__198; T__198
             	    	            // needs the extra check below. Keep both lists in step when
             	    	            // the secondary constraint start set changes.
-            	    	            if ( (LA216_1 == 8 || LA216_1 == 14 || LA216_1 == 16 || LA216_1 == 28 || LA216_1 == 58 || LA216_1 == 99 || LA216_1 == 101 || LA216_1 == 102 || (LA216_1 >= 104 && LA216_1 <= 105) || LA216_1 == 109 || LA216_1 == 121 || LA216_1 == 124 || LA216_1 == 126 || LA216_1 == 130 || LA216_1 == 136 || LA216_1 == 137 || LA216_1 == 139 || LA216_1 == 145 || (LA216_1 >= 147 && LA216_1 <= 148) || (LA216_1 >= 151 && LA216_1 <= 152) || LA216_1 == 156 || LA216_1 == 158 || LA216_1 == 161 || LA216_1 == 164 || LA216_1 == 166 || LA216_1 == 171 || (LA216_1 >= 175 && LA216_1 <= 176) || LA216_1 == 187 || LA216_1 == 194 || LA216_1 == 200) )
+            	    	            if ( (LA216_1 == DEFINE || LA216_1 == ELIF || LA216_1 == ENDIF || LA216_1 == IDENTIFIER || LA216_1 == UNDEF || LA216_1 == T__99 || LA216_1 == T__101 || LA216_1 == T__102 || (LA216_1 >= T__104 && LA216_1 <= T__105) || LA216_1 == T__109 || LA216_1 == T__121 || LA216_1 == T__124 || LA216_1 == T__126 || LA216_1 == T__130 || LA216_1 == T__136 || LA216_1 == T__137 || LA216_1 == T__139 || LA216_1 == T__145 || (LA216_1 >= T__147 && LA216_1 <= T__148) || (LA216_1 >= T__151 && LA216_1 <= T__152) || LA216_1 == T__156 || LA216_1 == T__158 || LA216_1 == T__161 || LA216_1 == T__164 || LA216_1 == T__166 || LA216_1 == T__171 || (LA216_1 >= T__175 && LA216_1 <= T__176) || LA216_1 == T__187 || LA216_1 == T__194 || LA216_1 == T__200) )
             	    	            {
             	    	                alt216 = 1;
             	    	            }
@@ -1024,7 +1024,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
             	    	                // start a new clause with T__198.
             	    	                switch ( input.LA(3) ) 
             	    	                {
-            	    	                    case -1:
+            	    	                    case EOF:
             	    	                    case SEMI:
             	    	                    case DOT:
             	    	                    case T__76:

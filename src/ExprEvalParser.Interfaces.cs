@@ -33,7 +33,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    		int LA235_0 = input.LA(1);
     	    		// This is the set of tokens that can start a member. Any other token,
     	    		// including T__205, skips the optional list, so an empty body is accepted.
-    	    		if ( (LA235_0==8||LA235_0==14||LA235_0==16||LA235_0==28||LA235_0==58||LA235_0==T__95||(LA235_0>=99 && LA235_0<=T__102)||(LA235_0>=T__104 && LA235_0<=T__105)||LA235_0==T__107||(LA235_0>=T__109 && LA235_0<=T__110)||LA235_0==113||LA235_0==118||LA235_0==121||(LA235_0>=T__123 && LA235_0<=T__124)||(LA235_0>=T__126 && LA235_0<=T__127)||(LA235_0>=T__129 && LA235_0<=T__130)||LA235_0==T__133||(LA235_0>=T__136 && LA235_0<=T__137)||LA235_0==139||LA235_0==142||(LA235_0>=T__144 && LA235_0<=T__145)||(LA235_0>=T__147 && LA235_0<=T__148)||(LA235_0>=T__150 && LA235_0<=T__152)||(LA235_0>=T__154 && LA235_0<=T__156)||LA235_0==T__158||(LA235_0>=T__160 && LA235_0<=T__161)||(LA235_0>=T__164 && LA235_0<=T__169)||LA235_0==T__171||(LA235_0>=T__173 && LA235_0<=T__177)||(LA235_0>=T__180 && LA235_0<=T__181)||LA235_0==T__187||(LA235_0>=T__189 && LA235_0<=T__190)||(LA235_0>=T__192 && LA235_0<=T__198)||LA235_0==T__200) )
+    	    		if ( (LA235_0==DEFINE||LA235_0==ELIF||LA235_0==ENDIF||LA235_0==IDENTIFIER||LA235_0==UNDEF||LA235_0==T__95||(LA235_0>=T__99 && LA235_0<=T__102)||(LA235_0>=T__104 && LA235_0<=T__105)||LA235_0==T__107||(LA235_0>=T__109 && LA235_0<=T__110)||LA235_0==T__113||LA235_0==T__118||LA235_0==T__121||(LA235_0>=T__123 && LA235_0<=T__124)||(LA235_0>=T__126 && LA235_0<=T__127)||(LA235_0>=T__129 && LA235_0<=T__130)||LA235_0==T__133||(LA235_0>=T__136 && LA235_0<=T__137)||LA235_0==T__139||LA235_0==T__142||(LA235_0>=T__144 && LA235_0<=T__145)||(LA235_0>=T__147 && LA235_0<=T__148)||(LA235_0>=T__150 && LA235_0<=T__152)||(LA235_0>=T__154 && LA235_0<=T__156)||LA235_0==T__158||(LA235_0>=T__160 && LA235_0<=T__161)||(LA235_0>=T__164 && LA235_0<=T__169)||LA235_0==T__171||(LA235_0>=T__173 && LA235_0<=T__177)||(LA235_0>=T__180 && LA235_0<=T__181)||LA235_0==T__187||(LA235_0>=T__189 && LA235_0<=T__190)||(LA235_0>=T__192 && LA235_0<=T__198)||LA235_0==T__200) )
     	    		{
     	    		    alt235 = 1;
     	    		}
@@ -104,7 +104,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	            // This is the same start-token test as in interface_body, so when
     	    	            // entered from there, the first pass always parses a member. The loop
     	    	            // stops at the first token outside the set.
-    	    	            if ( (LA236_0==8||LA236_0==14||LA236_0==16||LA236_0==28||LA236_0==58||LA236_0==T__95||(LA236_0>=99 && LA236_0<=T__102)||(LA236_0>=T__104 && LA236_0<=T__105)||LA236_0==T__107||(LA236_0>=T__109 && LA236_0<=T__110)||LA236_0==113||LA236_0==118||LA236_0==121||(LA236_0>=T__123 && LA236_0<=T__124)||(LA236_0>=T__126 && LA236_0<=T__127)||(LA236_0>=T__129 && LA236_0<=T__130)||LA236_0==T__133||(LA236_0>=T__136 && LA236_0<=T__137)||LA236_0==139||LA236_0==142||(LA236_0>=T__144 && LA236_0<=T__145)||(LA236_0>=T__147 && LA236_0<=T__148)||(LA236_0>=T__150 && LA236_0<=T__152)||(LA236_0>=T__154 && LA236_0<=T__156)||LA236_0==T__158||(LA236_0>=T__160 && LA236_0<=T__161)||(LA236_0>=T__164 && LA236_0<=T__169)||LA236_0==T__171||(LA236_0>=T__173 && LA236_0<=T__177)||(LA236_0>=T__180 && LA236_0<=T__181)||LA236_0==T__187||(LA236_0>=T__189 && LA236_0<=T__190)||(LA236_0>=T__192 && LA236_0<=T__198)||LA236_0==T__200) )
+    	    	            if ( (LA236_0==DEFINE||LA236_0==ELIF||LA236_0==ENDIF||LA236_0==IDENTIFIER||LA236_0==UNDEF||LA236_0==T__95||(LA236_0>=T__99 && LA236_0<=T__102)||(LA236_0>=T__104 && LA236_0<=T__105)||LA236_0==T__107||(LA236_0>=T__109 && LA236_0<=T__110)||LA236_0==T__113||LA236_0==T__118||LA236_0==T__121||(LA236_0>=T__123 && LA236_0<=T__124)||(LA236_0>=T__126 && LA236_0<=T__127)||(LA236_0>=T__129 && LA236_0<=T__130)||LA236_0==T__133||(LA236_0>=T__136 && LA236_0<=T__137)||LA236_0==T__139||LA236_0==T__142||(LA236_0>=T__144 && LA236_0<=T__145)||(LA236_0>=T__147 && LA236_0<=T__148)||(LA236_0>=T__150 && LA236_0<=T__152)||(LA236_0>=T__154 && LA236_0<=T__156)||LA236_0==T__158||(LA236_0>=T__160 && LA236_0<=T__161)||(LA236_0>=T__164 && LA236_0<=T__169)||LA236_0==T__171||(LA236_0>=T__173 && LA236_0<=T__177)||(LA236_0>=T__180 && LA236_0<=T__181)||LA236_0==T__187||(LA236_0>=T__189 && LA236_0<=T__190)||(LA236_0>=T__192 && LA236_0<=T__198)||LA236_0==T__200) )
     	    	            {
     	    	                alt236 = 1;
     	    	            }
@@ -205,7 +205,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    		int LA238_0 = input.LA(1);
     	    		// This is the same token set that method_modifiers loops on. A member with
     	    		// none of these tokens goes straight to the kind decision below.
-    	    		if ( (LA238_0==100||LA238_0==T__129||LA238_0==T__144||LA238_0==T__154||LA238_0==T__160||LA238_0==165||(LA238_0>=T__167 && LA238_0<=T__169)||LA238_0==174||LA238_0==T__180||LA238_0==T__192||LA238_0==195||LA238_0==T__197) )
+    	    		if ( (LA238_0==T__100||LA238_0==T__129||LA238_0==T__144||LA238_0==T__154||LA238_0==T__160||LA238_0==T__165||(LA238_0>=T__167 && LA238_0<=T__169)||LA238_0==T__174||LA238_0==T__180||LA238_0==T__192||LA238_0==T__195||LA238_0==T__197) )
     	    		{
     	    		    alt238 = 1;
     	    		}
@@ -242,24 +242,24 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        // begins with T__196 is reached only through the T__71 case.
     	    	        switch ( input.LA(2) ) 
     	    	        {
-    	    	        case 8:
-    	    	        case 14:
-    	    	        case 16:
-    	    	        case 28:
-    	    	        case 58:
-    	    	        case 99:
+    	    	        case DEFINE:
+    	    	        case ELIF:
+    	    	        case ENDIF:
+    	    	        case IDENTIFIER:
+    	    	        case UNDEF:
+    	    	        case T__99:
     	    	        case T__101:
     	    	        case T__102:
     	    	        case T__104:
     	    	        case T__105:
     	    	        case T__109:
-    	    	        case 121:
+    	    	        case T__121:
     	    	        case T__124:
     	    	        case T__126:
     	    	        case T__130:
     	    	        case T__136:
     	    	        case T__137:
-    	    	        case 139:
+    	    	        case T__139:
     	    	        case T__145:
     	    	        case T__147:
     	    	        case T__148:
@@ -269,7 +269,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        case T__158:
     	    	        case T__161:
     	    	        case T__164:
-    	    	        case 166:
+    	    	        case T__166:
     	    	        case T__171:
     	    	        case T__175:
     	    	        case T__176:
@@ -304,7 +304,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        // same token first.
     	    	        alt239 = 2;
     	    	    }
-    	    	    else if ( (LA239_0==8||LA239_0==14||LA239_0==16||LA239_0==28||LA239_0==58||LA239_0==99||(LA239_0>=T__101 && LA239_0<=T__102)||(LA239_0>=T__104 && LA239_0<=T__105)||LA239_0==T__107||(LA239_0>=T__109 && LA239_0<=T__110)||LA239_0==113||LA239_0==118||LA239_0==121||(LA239_0>=T__123 && LA239_0<=T__124)||LA239_0==T__126||LA239_0==T__130||LA239_0==T__133||(LA239_0>=T__136 && LA239_0<=T__137)||LA239_0==139||LA239_0==142||LA239_0==T__145||(LA239_0>=T__147 && LA239_0<=T__148)||(LA239_0>=T__150 && LA239_0<=T__152)||(LA239_0>=T__155 && LA239_0<=T__156)||LA239_0==T__158||LA239_0==T__161||LA239_0==T__164||LA239_0==166||LA239_0==T__171||LA239_0==T__173||(LA239_0>=T__175 && LA239_0<=T__177)||LA239_0==T__181||LA239_0==T__187||(LA239_0>=T__189 && LA239_0<=T__190)||(LA239_0>=T__193 && LA239_0<=T__194)||LA239_0==T__198||LA239_0==T__200) )
+    	    	    else if ( (LA239_0==DEFINE||LA239_0==ELIF||LA239_0==ENDIF||LA239_0==IDENTIFIER||LA239_0==UNDEF||LA239_0==T__99||(LA239_0>=T__101 && LA239_0<=T__102)||(LA239_0>=T__104 && LA239_0<=T__105)||LA239_0==T__107||(LA239_0>=T__109 && LA239_0<=T__110)||LA239_0==T__113||LA239_0==T__118||LA239_0==T__121||(LA239_0>=T__123 && LA239_0<=T__124)||LA239_0==T__126||LA239_0==T__130||LA239_0==T__133||(LA239_0>=T__136 && LA239_0<=T__137)||LA239_0==T__139||LA239_0==T__142||LA239_0==T__145||(LA239_0>=T__147 && LA239_0<=T__148)||(LA239_0>=T__150 && LA239_0<=T__152)||(LA239_0>=T__155 && LA239_0<=T__156)||LA239_0==T__158||LA239_0==T__161||LA239_0==T__164||LA239_0==T__166||LA239_0==T__171||LA239_0==T__173||(LA239_0>=T__175 && LA239_0<=T__177)||LA239_0==T__181||LA239_0==T__187||(LA239_0>=T__189 && LA239_0<=T__190)||(LA239_0>=T__193 && LA239_0<=T__194)||LA239_0==T__198||LA239_0==T__200) )
     	    	    {
     	    	        // Any other type-start token means a type-first member, whose kind is
     	    	        // settled only after the type is parsed.
@@ -368,7 +368,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        	    // method, and T__201 leads to a property.
     	    	        	    switch ( input.LA(1) ) 
     	    	        	    {
-    	    	        	    case 28:
+    	    	        	    case IDENTIFIER:
     	    	        	        {
     	    	        	        int LA240_1 = input.LA(2);
     	    	        	        // The syntactic predicate is evaluated only after LA(2)
@@ -399,23 +399,23 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        	        }
     	    	        	        }
     	    	        	        break;
-    	    	        	    case 8:
-    	    	        	    case 14:
-    	    	        	    case 16:
-    	    	        	    case 58:
-    	    	        	    case 99:
+    	    	        	    case DEFINE:
+    	    	        	    case ELIF:
+    	    	        	    case ENDIF:
+    	    	        	    case UNDEF:
+    	    	        	    case T__99:
     	    	        	    case T__101:
     	    	        	    case T__102:
     	    	        	    case T__104:
     	    	        	    case T__105:
     	    	        	    case T__109:
-    	    	        	    case 121:
+    	    	        	    case T__121:
     	    	        	    case T__124:
     	    	        	    case T__126:
     	    	        	    case T__130:
     	    	        	    case T__136:
     	    	        	    case T__137:
-    	    	        	    case 139:
+    	    	        	    case T__139:
     	    	        	    case T__145:
     	    	        	    case T__147:
     	    	        	    case T__148:
@@ -425,7 +425,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        	    case T__158:
     	    	        	    case T__161:
     	    	        	    case T__164:
-    	    	        	    case 166:
+    	    	        	    case T__166:
     	    	        	    case T__171:
     	    	        	    case T__175:
     	    	        	    case T__176:
@@ -617,7 +617,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    		int LA242_0 = input.LA(1);
     	    		// If the next token cannot start a parameter, for example RPAREN, the list is
     	    		// skipped, so a method with no parameters is accepted.
-    	    		if ( (LA242_0==8||LA242_0==14||LA242_0==16||LA242_0==28||LA242_0==58||LA242_0==T__95||LA242_0==99||(LA242_0>=T__101 && LA242_0<=T__102)||(LA242_0>=T__104 && LA242_0<=T__105)||LA242_0==T__107||(LA242_0>=T__109 && LA242_0<=T__110)||LA242_0==113||LA242_0==118||LA242_0==121||(LA242_0>=T__123 && LA242_0<=T__124)||LA242_0==T__126||LA242_0==T__130||LA242_0==T__133||(LA242_0>=T__136 && LA242_0<=T__137)||LA242_0==139||LA242_0==142||LA242_0==T__145||(LA242_0>=T__147 && LA242_0<=T__148)||(LA242_0>=T__150 && LA242_0<=T__152)||(LA242_0>=T__155 && LA242_0<=T__156)||(LA242_0>=T__158 && LA242_0<=T__159)||(LA242_0>=T__161 && LA242_0<=T__162)||LA242_0==T__164||LA242_0==166||(LA242_0>=T__170 && LA242_0<=T__171)||LA242_0==T__173||(LA242_0>=T__175 && LA242_0<=T__177)||LA242_0==T__181||LA242_0==T__184||LA242_0==T__187||(LA242_0>=T__189 && LA242_0<=T__190)||(LA242_0>=T__193 && LA242_0<=T__194)||LA242_0==T__196||LA242_0==T__198||LA242_0==T__200) )
+    	    		if ( (LA242_0==DEFINE||LA242_0==ELIF||LA242_0==ENDIF||LA242_0==IDENTIFIER||LA242_0==UNDEF||LA242_0==T__95||LA242_0==T__99||(LA242_0>=T__101 && LA242_0<=T__102)||(LA242_0>=T__104 && LA242_0<=T__105)||LA242_0==T__107||(LA242_0>=T__109 && LA242_0<=T__110)||LA242_0==T__113||LA242_0==T__118||LA242_0==T__121||(LA242_0>=T__123 && LA242_0<=T__124)||LA242_0==T__126||LA242_0==T__130||LA242_0==T__133||(LA242_0>=T__136 && LA242_0<=T__137)||LA242_0==T__139||LA242_0==T__142||LA242_0==T__145||(LA242_0>=T__147 && LA242_0<=T__148)||(LA242_0>=T__150 && LA242_0<=T__152)||(LA242_0>=T__155 && LA242_0<=T__156)||(LA242_0>=T__158 && LA242_0<=T__159)||(LA242_0>=T__161 && LA242_0<=T__162)||LA242_0==T__164||LA242_0==T__166||(LA242_0>=T__170 && LA242_0<=T__171)||LA242_0==T__173||(LA242_0>=T__175 && LA242_0<=T__177)||LA242_0==T__181||LA242_0==T__184||LA242_0==T__187||(LA242_0>=T__189 && LA242_0<=T__190)||(LA242_0>=T__193 && LA242_0<=T__194)||LA242_0==T__196||LA242_0==T__198||LA242_0==T__200) )
     	    		{
     	    		    alt242 = 1;
     	    		}
@@ -1072,7 +1072,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	            // This is the same token set that interface_member_declaration tests
     	    	            // before calling modifiers. The loop takes modifiers until the first
     	    	            // token outside it.
-    	    	            if ( (LA249_0==100||LA249_0==T__129||LA249_0==T__144||LA249_0==T__154||LA249_0==T__160||LA249_0==165||(LA249_0>=T__167 && LA249_0<=T__169)||LA249_0==174||LA249_0==T__180||LA249_0==T__192||LA249_0==195||LA249_0==T__197) )
+    	    	            if ( (LA249_0==T__100||LA249_0==T__129||LA249_0==T__144||LA249_0==T__154||LA249_0==T__160||LA249_0==T__165||(LA249_0>=T__167 && LA249_0<=T__169)||LA249_0==T__174||LA249_0==T__180||LA249_0==T__192||LA249_0==T__195||LA249_0==T__197) )
     	    	            {
     	    	                alt249 = 1;
     	    	            }

@@ -66,7 +66,7 @@ namespace ExpressionEvaluator.Parser
                                 // This is the set of tokens that can begin formal_parameter_list.
                                 // A token missing from it is treated as an empty parameter list,
                                 // and the ')' match below then reports it as unexpected.
-                                if ( ( LA151_1 == 8 || LA151_1 == 14 || LA151_1 == 16 || LA151_1 == IDENTIFIER || LA151_1 == 58 || LA151_1 == T__95 || LA151_1 == 99 || (LA151_1 >= T__101 && LA151_1 <= T__102) || (LA151_1 >= T__104 && LA151_1 <= T__105) || LA151_1 == T__107 || (LA151_1 >= T__109 && LA151_1 <= T__110) || LA151_1 == 113 || LA151_1 == 118 || LA151_1 == 121 || (LA151_1 >= T__123 && LA151_1 <= T__124) || LA151_1 == 126 || LA151_1 == 130 || LA151_1 == 133 || (LA151_1 >= T__136 && LA151_1 <= T__137) || LA151_1 == 139 || LA151_1 == 142 || LA151_1 == 145 || (LA151_1 >= T__147 && LA151_1 <= T__148) || (LA151_1 >= T__150 && LA151_1 <= T__152) || (LA151_1 >= T__155 && LA151_1 <= T__156) || (LA151_1 >= T__158 && LA151_1 <= T__159) || (LA151_1 >= T__161 && LA151_1 <= T__162) || LA151_1 == 164 || LA151_1 == 166 || (LA151_1 >= T__170 && LA151_1 <= T__171) || LA151_1 == T__173 || (LA151_1 >= T__175 && LA151_1 <= T__177) || LA151_1 == 181 || LA151_1 == 184 || LA151_1 == 187 || (LA151_1 >= T__189 && LA151_1 <= T__190) || (LA151_1 >= T__193 && LA151_1 <= T__194) || LA151_1 == 196 || LA151_1 == T__198 || LA151_1 == T__200 ) ) 
+                                if ( ( LA151_1 == DEFINE || LA151_1 == ELIF || LA151_1 == ENDIF || LA151_1 == IDENTIFIER || LA151_1 == UNDEF || LA151_1 == T__95 || LA151_1 == T__99 || (LA151_1 >= T__101 && LA151_1 <= T__102) || (LA151_1 >= T__104 && LA151_1 <= T__105) || LA151_1 == T__107 || (LA151_1 >= T__109 && LA151_1 <= T__110) || LA151_1 == T__113 || LA151_1 == T__118 || LA151_1 == T__121 || (LA151_1 >= T__123 && LA151_1 <= T__124) || LA151_1 == T__126 || LA151_1 == T__130 || LA151_1 == T__133 || (LA151_1 >= T__136 && LA151_1 <= T__137) || LA151_1 == T__139 || LA151_1 == T__142 || LA151_1 == T__145 || (LA151_1 >= T__147 && LA151_1 <= T__148) || (LA151_1 >= T__150 && LA151_1 <= T__152) || (LA151_1 >= T__155 && LA151_1 <= T__156) || (LA151_1 >= T__158 && LA151_1 <= T__159) || (LA151_1 >= T__161 && LA151_1 <= T__162) || LA151_1 == T__164 || LA151_1 == T__166 || (LA151_1 >= T__170 && LA151_1 <= T__171) || LA151_1 == T__173 || (LA151_1 >= T__175 && LA151_1 <= T__177) || LA151_1 == T__181 || LA151_1 == T__184 || LA151_1 == T__187 || (LA151_1 >= T__189 && LA151_1 <= T__190) || (LA151_1 >= T__193 && LA151_1 <= T__194) || LA151_1 == T__196 || LA151_1 == T__198 || LA151_1 == T__200 ) ) 
                                 {
                                     alt151 = 1;
                                 }
@@ -989,16 +989,16 @@ namespace ExpressionEvaluator.Parser
                         {
                             case T__107:
                             case T__110:
-                            case 113:
-                            case 118:
+                            case T__113:
+                            case T__118:
                             case T__123:
-                            case 133:
-                            case 142:
+                            case T__133:
+                            case T__142:
                             case T__150:
                             case T__155:
                             case T__173:
                             case T__177:
-                            case 181:
+                            case T__181:
                             case T__189:
                             case T__190:
                             case T__193:
@@ -1020,24 +1020,24 @@ namespace ExpressionEvaluator.Parser
                             }
                             break;
                             case IDENTIFIER:
-                            case 8:
-                            case 14:
-                            case 16:
-                            case 58:
-                            case 99:
+                            case DEFINE:
+                            case ELIF:
+                            case ENDIF:
+                            case UNDEF:
+                            case T__99:
                             case T__101:
                             case T__102:
                             case T__104:
                             case T__105:
                             case T__109:
-                            case 121:
+                            case T__121:
                             case T__124:
-                            case 126:
-                            case 130:
+                            case T__126:
+                            case T__130:
                             case T__136:
                             case T__137:
-                            case 139:
-                            case 145:
+                            case T__139:
+                            case T__145:
                             case T__147:
                             case T__148:
                             case T__151:
@@ -1045,12 +1045,12 @@ namespace ExpressionEvaluator.Parser
                             case T__156:
                             case T__158:
                             case T__161:
-                            case 164:
-                            case 166:
+                            case T__164:
+                            case T__166:
                             case T__171:
                             case T__175:
                             case T__176:
-                            case 187:
+                            case T__187:
                             case T__194:
                             case T__198:
                             case T__200:
@@ -1073,7 +1073,7 @@ namespace ExpressionEvaluator.Parser
                             case Real_literal:
                             case NUMBER:
                             case Hex_number:
-                            case 6:
+                            case Character_literal:
                             case STRINGLITERAL:
                             case Verbatim_string_literal:
                             case TRUE:
@@ -1218,19 +1218,19 @@ namespace ExpressionEvaluator.Parser
                                 // The list includes the four accessor-modifier token types.
                                 switch ( input.LA( 1 ) )
                                 {
-                                case 100:
-                                case 129:
+                                case T__100:
+                                case T__129:
                                 case T__144:
-                                case 154:
-                                case 160:
+                                case T__154:
+                                case T__160:
                                 case T__165:
                                 case T__167:
                                 case T__168:
                                 case T__169:
-                                case 174:
-                                case 180:
-                                case 192:
-                                case 195:
+                                case T__174:
+                                case T__180:
+                                case T__192:
+                                case T__195:
                                 case T__197:
                                 {
                                     alt162 = 1;

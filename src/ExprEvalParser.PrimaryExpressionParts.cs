@@ -85,10 +85,10 @@ namespace ExpressionEvaluator.Parser
 					}
 					}
 					break;
-				case 8:
-				case 14:
-				case 16:
-				case T__58:
+				case DEFINE:
+				case ELIF:
+				case ENDIF:
+				case UNDEF:
 				case T__99:
 				case T__101:
 				case T__102:
@@ -160,15 +160,15 @@ namespace ExpressionEvaluator.Parser
 					alt8 = 7;
 					}
 					break;
-				case 6:
+				case Character_literal:
 				case FALSE:
 				case Hex_number:
-				case 37:
+				case NULL:
 				case NUMBER:
-				case 50:
+				case Real_literal:
 				case STRINGLITERAL:
-				case 56:
-				case T__61:
+				case TRUE:
+				case Verbatim_string_literal:
 					{
 					alt8 = 8;
 					}
@@ -327,10 +327,10 @@ namespace ExpressionEvaluator.Parser
 				switch (input.LA(1))
 				{
 				case IDENTIFIER:
-				case 8:
-				case 14:
-				case 16:
-				case T__58:
+				case DEFINE:
+				case ELIF:
+				case ENDIF:
+				case UNDEF:
 				case T__99:
 				case T__101:
 				case T__102:
@@ -695,22 +695,22 @@ namespace ExpressionEvaluator.Parser
 				// outside this set, ']' included, skips the list and goes on to match ']'.
 				switch (input.LA(1))
 				{
-					case 6:
-					case 8:
-					case 14:
-					case 16:
+					case Character_literal:
+					case DEFINE:
+					case ELIF:
+					case ENDIF:
 					case FALSE:
 					case Hex_number:
 					case IDENTIFIER:
 					case LPAREN:
-					case 36:
-					case 37:
+					case MINUS:
+					case NULL:
 					case NUMBER:
-					case 50:
+					case Real_literal:
 					case STRINGLITERAL:
-					case 56:
-					case T__58:
-					case T__61:
+					case TRUE:
+					case UNDEF:
+					case Verbatim_string_literal:
 					case T__64:
 					case T__69:
 					case T__71:
@@ -888,22 +888,22 @@ namespace ExpressionEvaluator.Parser
 				// argument can start with.
 				switch (input.LA(1))
 				{
-					case 6:
-					case 8:
-					case 14:
-					case 16:
+					case Character_literal:
+					case DEFINE:
+					case ELIF:
+					case ENDIF:
 					case FALSE:
 					case Hex_number:
 					case IDENTIFIER:
 					case LPAREN:
-					case 36:
-					case 37:
+					case MINUS:
+					case NULL:
 					case NUMBER:
-					case 50:
+					case Real_literal:
 					case STRINGLITERAL:
-					case 56:
-					case T__58:
-					case T__61:
+					case TRUE:
+					case UNDEF:
+					case Verbatim_string_literal:
 					case T__64:
 					case T__69:
 					case T__71:

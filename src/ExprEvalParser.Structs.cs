@@ -46,7 +46,7 @@ namespace  ExpressionEvaluator.Parser
 	            	    int LA173_0 = input.LA(1);
 	            	    // Token 81 is T__81, the token struct_interfaces matches first, so this
 	            	    // branch is taken only when that rule can start.
-	            	    if ( (LA173_0==81) )
+	            	    if ( (LA173_0==T__81) )
 	            	    {
 	            	        alt173 = 1;
 	            	    }
@@ -76,7 +76,7 @@ namespace  ExpressionEvaluator.Parser
 	            	    int LA174_0 = input.LA(1);
 	            	    // Only token 198 starts the constraint clauses. Any other token skips them
 	            	    // and goes on to the body.
-	            	    if ( (LA174_0==198) )
+	            	    if ( (LA174_0==T__198) )
 	            	    {
 	            	        alt174 = 1;
 	            	    }
@@ -178,7 +178,7 @@ namespace  ExpressionEvaluator.Parser
 	            	            // This token set must stay equal to the one struct_modifier
 	            	            // accepts. A token in only one of them would either end the loop
 	            	            // early or raise a mismatched-set error.
-	            	            if ( (LA176_0==144||LA176_0==154||LA176_0==165||(LA176_0>=167 && LA176_0<=168)||LA176_0==192) )
+	            	            if ( (LA176_0==T__144||LA176_0==T__154||LA176_0==T__165||(LA176_0>=T__167 && LA176_0<=T__168)||LA176_0==T__192) )
 	            	            {
 	            	                alt176 = 1;
 	            	            }
@@ -256,7 +256,7 @@ namespace  ExpressionEvaluator.Parser
 	            {
 	            	// Any token from the set is accepted, and which modifier it was is not
 	            	// recorded.
-	            	if (input.LA(1)==144||input.LA(1)==154||input.LA(1)==165||(input.LA(1)>=167 && input.LA(1)<=168)||input.LA(1)==192) 
+	            	if (input.LA(1)==T__144||input.LA(1)==T__154||input.LA(1)==T__165||(input.LA(1)>=T__167 && input.LA(1)<=T__168)||input.LA(1)==T__192) 
 	            	{
 	            	    input.Consume();
 	            	    // A successful match clears errorRecovery so the next syntax error is
@@ -351,7 +351,7 @@ namespace  ExpressionEvaluator.Parser
 	            	    // If it were wider, that rule would throw on its first token. If it were
 	            	    // narrower, members starting with the missing token would fall through to
 	            	    // the closing match and fail there.
-	            	    if ( (LA177_0==8||LA177_0==14||LA177_0==16||LA177_0==18||LA177_0==28||LA177_0==58||LA177_0==95||(LA177_0>=99 && LA177_0<=102)||(LA177_0>=104 && LA177_0<=105)||LA177_0==107||(LA177_0>=109 && LA177_0<=110)||LA177_0==113||(LA177_0>=115 && LA177_0<=116)||LA177_0==118||(LA177_0>=120 && LA177_0<=121)||(LA177_0>=123 && LA177_0<=124)||(LA177_0>=126 && LA177_0<=130)||LA177_0==133||(LA177_0>=136 && LA177_0<=137)||(LA177_0>=139 && LA177_0<=140)||(LA177_0>=142 && LA177_0<=145)||(LA177_0>=147 && LA177_0<=148)||(LA177_0>=150 && LA177_0<=152)||(LA177_0>=154 && LA177_0<=156)||LA177_0==158||(LA177_0>=160 && LA177_0<=161)||(LA177_0>=163 && LA177_0<=169)||LA177_0==171||(LA177_0>=173 && LA177_0<=177)||(LA177_0>=180 && LA177_0<=182)||LA177_0==187||(LA177_0>=189 && LA177_0<=190)||(LA177_0>=192 && LA177_0<=198)||LA177_0==200) )
+	            	    if ( (LA177_0==DEFINE||LA177_0==ELIF||LA177_0==ENDIF||LA177_0==ENUM||LA177_0==IDENTIFIER||LA177_0==UNDEF||LA177_0==T__95||(LA177_0>=T__99 && LA177_0<=T__102)||(LA177_0>=T__104 && LA177_0<=T__105)||LA177_0==T__107||(LA177_0>=T__109 && LA177_0<=T__110)||LA177_0==T__113||(LA177_0>=T__115 && LA177_0<=T__116)||LA177_0==T__118||(LA177_0>=T__120 && LA177_0<=T__121)||(LA177_0>=T__123 && LA177_0<=T__124)||(LA177_0>=T__126 && LA177_0<=T__130)||LA177_0==T__133||(LA177_0>=T__136 && LA177_0<=T__137)||(LA177_0>=T__139 && LA177_0<=T__140)||(LA177_0>=T__142 && LA177_0<=T__145)||(LA177_0>=T__147 && LA177_0<=T__148)||(LA177_0>=T__150 && LA177_0<=T__152)||(LA177_0>=T__154 && LA177_0<=T__156)||LA177_0==T__158||(LA177_0>=T__160 && LA177_0<=T__161)||(LA177_0>=T__163 && LA177_0<=T__169)||LA177_0==T__171||(LA177_0>=T__173 && LA177_0<=T__177)||(LA177_0>=T__180 && LA177_0<=T__182)||LA177_0==T__187||(LA177_0>=T__189 && LA177_0<=T__190)||(LA177_0>=T__192 && LA177_0<=T__198)||LA177_0==T__200) )
 	            	    {
 	            	        alt177 = 1;
 	            	    }
@@ -417,7 +417,7 @@ namespace  ExpressionEvaluator.Parser
 	            	            int LA178_0 = input.LA(1);
 	            	            // This must stay the same set as the one struct_body uses to
 	            	            // decide whether members follow.
-	            	            if ( (LA178_0==8||LA178_0==14||LA178_0==16||LA178_0==18||LA178_0==28||LA178_0==58||LA178_0==95||(LA178_0>=99 && LA178_0<=102)||(LA178_0>=104 && LA178_0<=105)||LA178_0==107||(LA178_0>=109 && LA178_0<=110)||LA178_0==113||(LA178_0>=115 && LA178_0<=116)||LA178_0==118||(LA178_0>=120 && LA178_0<=121)||(LA178_0>=123 && LA178_0<=124)||(LA178_0>=126 && LA178_0<=130)||LA178_0==133||(LA178_0>=136 && LA178_0<=137)||(LA178_0>=139 && LA178_0<=140)||(LA178_0>=142 && LA178_0<=145)||(LA178_0>=147 && LA178_0<=148)||(LA178_0>=150 && LA178_0<=152)||(LA178_0>=154 && LA178_0<=156)||LA178_0==158||(LA178_0>=160 && LA178_0<=161)||(LA178_0>=163 && LA178_0<=169)||LA178_0==171||(LA178_0>=173 && LA178_0<=177)||(LA178_0>=180 && LA178_0<=182)||LA178_0==187||(LA178_0>=189 && LA178_0<=190)||(LA178_0>=192 && LA178_0<=198)||LA178_0==200) )
+	            	            if ( (LA178_0==DEFINE||LA178_0==ELIF||LA178_0==ENDIF||LA178_0==ENUM||LA178_0==IDENTIFIER||LA178_0==UNDEF||LA178_0==T__95||(LA178_0>=T__99 && LA178_0<=T__102)||(LA178_0>=T__104 && LA178_0<=T__105)||LA178_0==T__107||(LA178_0>=T__109 && LA178_0<=T__110)||LA178_0==T__113||(LA178_0>=T__115 && LA178_0<=T__116)||LA178_0==T__118||(LA178_0>=T__120 && LA178_0<=T__121)||(LA178_0>=T__123 && LA178_0<=T__124)||(LA178_0>=T__126 && LA178_0<=T__130)||LA178_0==T__133||(LA178_0>=T__136 && LA178_0<=T__137)||(LA178_0>=T__139 && LA178_0<=T__140)||(LA178_0>=T__142 && LA178_0<=T__145)||(LA178_0>=T__147 && LA178_0<=T__148)||(LA178_0>=T__150 && LA178_0<=T__152)||(LA178_0>=T__154 && LA178_0<=T__156)||LA178_0==T__158||(LA178_0>=T__160 && LA178_0<=T__161)||(LA178_0>=T__163 && LA178_0<=T__169)||LA178_0==T__171||(LA178_0>=T__173 && LA178_0<=T__177)||(LA178_0>=T__180 && LA178_0<=T__182)||LA178_0==T__187||(LA178_0>=T__189 && LA178_0<=T__190)||(LA178_0>=T__192 && LA178_0<=T__198)||LA178_0==T__200) )
 	            	            {
 	            	                alt178 = 1;
 	            	            }

@@ -33,10 +33,8 @@ namespace ExpressionEvaluator.Parser
 		public const int SEMI=52;
 		public const int STRINGLITERAL=53;
 		public const int TRUE=56;
-		public const int T__58=58;
 		public const int UNDEF=58;
 		public const int USING=60;
-		public const int T__61=61;
 		public const int Verbatim_string_literal=61;
 		public const int T__64=64;
 		public const int T__65=65;

@@ -53,7 +53,7 @@ namespace	ExpressionEvaluator.Parser
                 
                 // Modifiers are optional and begin only on this fixed set of token types. The
                 // range T__167..T__169 covers three consecutive types.
-                if ((LAmod_0 == 100 || LAmod_0 == 129 || LAmod_0 == 144 || LAmod_0 == 154 || LAmod_0 == 160 || LAmod_0 == 165 || (LAmod_0 >= T__167 && LAmod_0 <= T__169) || LAmod_0 == 174 || LAmod_0 == 180 || LAmod_0 == 192 || LAmod_0 == 195 || LAmod_0 == T__197))
+                if ((LAmod_0 == T__100 || LAmod_0 == T__129 || LAmod_0 == T__144 || LAmod_0 == T__154 || LAmod_0 == T__160 || LAmod_0 == T__165 || (LAmod_0 >= T__167 && LAmod_0 <= T__169) || LAmod_0 == T__174 || LAmod_0 == T__180 || LAmod_0 == T__192 || LAmod_0 == T__195 || LAmod_0 == T__197))
                 {
                     altModifiers = 1;
                 }
@@ -73,19 +73,19 @@ namespace	ExpressionEvaluator.Parser
                 
                 switch (LA21_0)
                 {
-                    case 116:
+                    case T__116:
                         alt21 = 1;
                         break;
-                    case 127:
+                    case T__127:
                         alt21 = 2;
                         break;
-                    case 163:
+                    case T__163:
                         alt21 = 3;
                         break;
-                    case 143:
+                    case T__143:
                         alt21 = 4;
                         break;
-                    case 196:
+                    case T__196:
                         {
                             // Token 196 starts alternative 5, where it is matched as T__196, only
                             // when the token after it is one that alternative 5 accepts next. If
@@ -93,7 +93,7 @@ namespace	ExpressionEvaluator.Parser
                             // instead (alternative 6).
                             int LA21_5 = input.LA(2);
                             
-                            if ((LA21_5 == 6 || LA21_5 == 8 || LA21_5 == 14 || LA21_5 == 16 || LA21_5 == FALSE || (LA21_5 >= Hex_number && LA21_5 <= IDENTIFIER) || (LA21_5 >= NULL && LA21_5 <= NUMBER) || LA21_5 == 50 || LA21_5 == 53 || LA21_5 == 56 || LA21_5 == 58 || LA21_5 == 61 || LA21_5 == 99 || (LA21_5 >= T__101 && LA21_5 <= T__102) || (LA21_5 >= T__104 && LA21_5 <= T__105) || LA21_5 == T__107 || (LA21_5 >= T__109 && LA21_5 <= T__110) || LA21_5 == 113 || LA21_5 == 118 || LA21_5 == 121 || (LA21_5 >= T__123 && LA21_5 <= T__124) || LA21_5 == 126 || LA21_5 == 130 || LA21_5 == 133 || (LA21_5 >= T__136 && LA21_5 <= T__137) || LA21_5 == 139 || LA21_5 == 142 || LA21_5 == 145 || (LA21_5 >= T__147 && LA21_5 <= T__148) || (LA21_5 >= T__150 && LA21_5 <= T__152) || (LA21_5 >= T__155 && LA21_5 <= T__156) || LA21_5 == 158 || LA21_5 == 161 || LA21_5 == 164 || LA21_5 == 166 || LA21_5 == 171 || LA21_5 == 173 || (LA21_5 >= T__175 && LA21_5 <= T__177) || LA21_5 == 181 || LA21_5 == 187 || (LA21_5 >= T__189 && LA21_5 <= T__190) || (LA21_5 >= T__193 && LA21_5 <= T__194) || LA21_5 == T__198 || LA21_5 == T__200))
+                            if ((LA21_5 == Character_literal || LA21_5 == DEFINE || LA21_5 == ELIF || LA21_5 == ENDIF || LA21_5 == FALSE || (LA21_5 >= Hex_number && LA21_5 <= IDENTIFIER) || (LA21_5 >= NULL && LA21_5 <= NUMBER) || LA21_5 == Real_literal || LA21_5 == STRINGLITERAL || LA21_5 == TRUE || LA21_5 == UNDEF || LA21_5 == Verbatim_string_literal || LA21_5 == T__99 || (LA21_5 >= T__101 && LA21_5 <= T__102) || (LA21_5 >= T__104 && LA21_5 <= T__105) || LA21_5 == T__107 || (LA21_5 >= T__109 && LA21_5 <= T__110) || LA21_5 == T__113 || LA21_5 == T__118 || LA21_5 == T__121 || (LA21_5 >= T__123 && LA21_5 <= T__124) || LA21_5 == T__126 || LA21_5 == T__130 || LA21_5 == T__133 || (LA21_5 >= T__136 && LA21_5 <= T__137) || LA21_5 == T__139 || LA21_5 == T__142 || LA21_5 == T__145 || (LA21_5 >= T__147 && LA21_5 <= T__148) || (LA21_5 >= T__150 && LA21_5 <= T__152) || (LA21_5 >= T__155 && LA21_5 <= T__156) || LA21_5 == T__158 || LA21_5 == T__161 || LA21_5 == T__164 || LA21_5 == T__166 || LA21_5 == T__171 || LA21_5 == T__173 || (LA21_5 >= T__175 && LA21_5 <= T__177) || LA21_5 == T__181 || LA21_5 == T__187 || (LA21_5 >= T__189 && LA21_5 <= T__190) || (LA21_5 >= T__193 && LA21_5 <= T__194) || LA21_5 == T__198 || LA21_5 == T__200))
                             {
                                 alt21 = 5;
                             }
@@ -117,24 +117,24 @@ namespace	ExpressionEvaluator.Parser
                         break;
                     // These tokens always begin a type, so one token is enough to choose
                     // alternative 6.
-                    case 107:
-                    case 110:
-                    case 113:
-                    case 118:
-                    case 123:
-                    case 133:
-                    case 142:
-                    case 150:
-                    case 155:
-                    case 173:
-                    case 177:
-                    case 181:
-                    case 189:
-                    case 190:
-                    case 193:
+                    case T__107:
+                    case T__110:
+                    case T__113:
+                    case T__118:
+                    case T__123:
+                    case T__133:
+                    case T__142:
+                    case T__150:
+                    case T__155:
+                    case T__173:
+                    case T__177:
+                    case T__181:
+                    case T__189:
+                    case T__190:
+                    case T__193:
                         alt21 = 6;
                         break;
-                    case 28:
+                    case IDENTIFIER:
                         {
                             // Token 28 can begin either a type or a constructor, and the second
                             // token decides. Example: 28 followed by LPAREN is a constructor
@@ -144,7 +144,7 @@ namespace	ExpressionEvaluator.Parser
                             
                             // This set is wider than the one checked after 196. It also admits
                             // DOT, T__71, T__82..T__83, 93, T__95, 157 and 184.
-                            if ((LA21_7 == 6 || LA21_7 == 8 || LA21_7 == DOT || LA21_7 == 14 || LA21_7 == 16 || LA21_7 == FALSE || (LA21_7 >= Hex_number && LA21_7 <= IDENTIFIER) || (LA21_7 >= NULL && LA21_7 <= NUMBER) || LA21_7 == 50 || LA21_7 == 53 || LA21_7 == 56 || LA21_7 == 58 || LA21_7 == 61 || LA21_7 == T__71 || (LA21_7 >= T__82 && LA21_7 <= T__83) || LA21_7 == 93 || LA21_7 == T__95 || LA21_7 == 99 || (LA21_7 >= T__101 && LA21_7 <= T__102) || (LA21_7 >= T__104 && LA21_7 <= T__105) || LA21_7 == T__107 || (LA21_7 >= T__109 && LA21_7 <= T__110) || LA21_7 == 113 || LA21_7 == 118 || LA21_7 == 121 || (LA21_7 >= T__123 && LA21_7 <= T__124) || LA21_7 == 126 || LA21_7 == 130 || LA21_7 == 133 || (LA21_7 >= T__136 && LA21_7 <= T__137) || LA21_7 == 139 || LA21_7 == 142 || LA21_7 == 145 || (LA21_7 >= T__147 && LA21_7 <= T__148) || (LA21_7 >= T__150 && LA21_7 <= T__152) || (LA21_7 >= T__155 && LA21_7 <= T__158) || LA21_7 == 161 || LA21_7 == 164 || LA21_7 == 166 || LA21_7 == 171 || LA21_7 == 173 || (LA21_7 >= T__175 && LA21_7 <= T__177) || LA21_7 == 181 || LA21_7 == 184 || LA21_7 == 187 || (LA21_7 >= T__189 && LA21_7 <= T__190) || (LA21_7 >= T__193 && LA21_7 <= T__194) || LA21_7 == T__198 || LA21_7 == T__200))
+                            if ((LA21_7 == Character_literal || LA21_7 == DEFINE || LA21_7 == DOT || LA21_7 == ELIF || LA21_7 == ENDIF || LA21_7 == FALSE || (LA21_7 >= Hex_number && LA21_7 <= IDENTIFIER) || (LA21_7 >= NULL && LA21_7 <= NUMBER) || LA21_7 == Real_literal || LA21_7 == STRINGLITERAL || LA21_7 == TRUE || LA21_7 == UNDEF || LA21_7 == Verbatim_string_literal || LA21_7 == T__71 || (LA21_7 >= T__82 && LA21_7 <= T__83) || LA21_7 == T__93 || LA21_7 == T__95 || LA21_7 == T__99 || (LA21_7 >= T__101 && LA21_7 <= T__102) || (LA21_7 >= T__104 && LA21_7 <= T__105) || LA21_7 == T__107 || (LA21_7 >= T__109 && LA21_7 <= T__110) || LA21_7 == T__113 || LA21_7 == T__118 || LA21_7 == T__121 || (LA21_7 >= T__123 && LA21_7 <= T__124) || LA21_7 == T__126 || LA21_7 == T__130 || LA21_7 == T__133 || (LA21_7 >= T__136 && LA21_7 <= T__137) || LA21_7 == T__139 || LA21_7 == T__142 || LA21_7 == T__145 || (LA21_7 >= T__147 && LA21_7 <= T__148) || (LA21_7 >= T__150 && LA21_7 <= T__152) || (LA21_7 >= T__155 && LA21_7 <= T__158) || LA21_7 == T__161 || LA21_7 == T__164 || LA21_7 == T__166 || LA21_7 == T__171 || LA21_7 == T__173 || (LA21_7 >= T__175 && LA21_7 <= T__177) || LA21_7 == T__181 || LA21_7 == T__184 || LA21_7 == T__187 || (LA21_7 >= T__189 && LA21_7 <= T__190) || (LA21_7 >= T__193 && LA21_7 <= T__194) || LA21_7 == T__198 || LA21_7 == T__200))
                             {
                                 alt21 = 6;
                             }
@@ -162,44 +162,44 @@ namespace	ExpressionEvaluator.Parser
                         break;
                     // Same two-token test as for 28. LPAREN second means constructor, a token from
                     // the set means type, and anything else fails in state 8.
-                    case 8:
-                    case 14:
-                    case 16:
-                    case 58:
-                    case 99:
-                    case 101:
-                    case 102:
-                    case 104:
-                    case 105:
-                    case 109:
-                    case 121:
-                    case 124:
-                    case 126:
-                    case 130:
-                    case 136:
-                    case 137:
-                    case 139:
-                    case 145:
-                    case 147:
-                    case 148:
-                    case 151:
-                    case 152:
-                    case 156:
-                    case 158:
-                    case 161:
-                    case 164:
-                    case 166:
-                    case 171:
-                    case 175:
-                    case 176:
-                    case 187:
-                    case 194:
-                    case 198:
-                    case 200:
+                    case DEFINE:
+                    case ELIF:
+                    case ENDIF:
+                    case UNDEF:
+                    case T__99:
+                    case T__101:
+                    case T__102:
+                    case T__104:
+                    case T__105:
+                    case T__109:
+                    case T__121:
+                    case T__124:
+                    case T__126:
+                    case T__130:
+                    case T__136:
+                    case T__137:
+                    case T__139:
+                    case T__145:
+                    case T__147:
+                    case T__148:
+                    case T__151:
+                    case T__152:
+                    case T__156:
+                    case T__158:
+                    case T__161:
+                    case T__164:
+                    case T__166:
+                    case T__171:
+                    case T__175:
+                    case T__176:
+                    case T__187:
+                    case T__194:
+                    case T__198:
+                    case T__200:
                         {
                             int LA21_8 = input.LA(2);
                             
-                            if ((LA21_8 == 6 || LA21_8 == 8 || LA21_8 == DOT || LA21_8 == 14 || LA21_8 == 16 || LA21_8 == FALSE || (LA21_8 >= Hex_number && LA21_8 <= IDENTIFIER) || (LA21_8 >= NULL && LA21_8 <= NUMBER) || LA21_8 == 50 || LA21_8 == 53 || LA21_8 == 56 || LA21_8 == 58 || LA21_8 == 61 || LA21_8 == T__71 || (LA21_8 >= T__82 && LA21_8 <= T__83) || LA21_8 == 93 || LA21_8 == T__95 || LA21_8 == 99 || (LA21_8 >= T__101 && LA21_8 <= T__102) || (LA21_8 >= T__104 && LA21_8 <= T__105) || LA21_8 == T__107 || (LA21_8 >= T__109 && LA21_8 <= T__110) || LA21_8 == 113 || LA21_8 == 118 || LA21_8 == 121 || (LA21_8 >= T__123 && LA21_8 <= T__124) || LA21_8 == 126 || LA21_8 == 130 || LA21_8 == 133 || (LA21_8 >= T__136 && LA21_8 <= T__137) || LA21_8 == 139 || LA21_8 == 142 || LA21_8 == 145 || (LA21_8 >= T__147 && LA21_8 <= T__148) || (LA21_8 >= T__150 && LA21_8 <= T__152) || (LA21_8 >= T__155 && LA21_8 <= T__158) || LA21_8 == 161 || LA21_8 == 164 || LA21_8 == 166 || LA21_8 == 171 || LA21_8 == 173 || (LA21_8 >= T__175 && LA21_8 <= T__177) || LA21_8 == 181 || LA21_8 == 184 || LA21_8 == 187 || (LA21_8 >= T__189 && LA21_8 <= T__190) || (LA21_8 >= T__193 && LA21_8 <= T__194) || LA21_8 == T__198 || LA21_8 == T__200))
+                            if ((LA21_8 == Character_literal || LA21_8 == DEFINE || LA21_8 == DOT || LA21_8 == ELIF || LA21_8 == ENDIF || LA21_8 == FALSE || (LA21_8 >= Hex_number && LA21_8 <= IDENTIFIER) || (LA21_8 >= NULL && LA21_8 <= NUMBER) || LA21_8 == Real_literal || LA21_8 == STRINGLITERAL || LA21_8 == TRUE || LA21_8 == UNDEF || LA21_8 == Verbatim_string_literal || LA21_8 == T__71 || (LA21_8 >= T__82 && LA21_8 <= T__83) || LA21_8 == T__93 || LA21_8 == T__95 || LA21_8 == T__99 || (LA21_8 >= T__101 && LA21_8 <= T__102) || (LA21_8 >= T__104 && LA21_8 <= T__105) || LA21_8 == T__107 || (LA21_8 >= T__109 && LA21_8 <= T__110) || LA21_8 == T__113 || LA21_8 == T__118 || LA21_8 == T__121 || (LA21_8 >= T__123 && LA21_8 <= T__124) || LA21_8 == T__126 || LA21_8 == T__130 || LA21_8 == T__133 || (LA21_8 >= T__136 && LA21_8 <= T__137) || LA21_8 == T__139 || LA21_8 == T__142 || LA21_8 == T__145 || (LA21_8 >= T__147 && LA21_8 <= T__148) || (LA21_8 >= T__150 && LA21_8 <= T__152) || (LA21_8 >= T__155 && LA21_8 <= T__158) || LA21_8 == T__161 || LA21_8 == T__164 || LA21_8 == T__166 || LA21_8 == T__171 || LA21_8 == T__173 || (LA21_8 >= T__175 && LA21_8 <= T__177) || LA21_8 == T__181 || LA21_8 == T__184 || LA21_8 == T__187 || (LA21_8 >= T__189 && LA21_8 <= T__190) || (LA21_8 >= T__193 && LA21_8 <= T__194) || LA21_8 == T__198 || LA21_8 == T__200))
                             {
                                 alt21 = 6;
                             }
@@ -217,23 +217,23 @@ namespace	ExpressionEvaluator.Parser
                         break;
                     // The remaining choices need only one token: 115 class, 182 struct, 18 enum,
                     // 120 delegate, 128 or 140 conversion operator, and 206 destructor.
-                    case 115:
+                    case T__115:
                         alt21 = 7;
                         break;
-                    case 182:
+                    case T__182:
                         alt21 = 8;
                         break;
-                    case 18:
+                    case ENUM:
                         alt21 = 9;
                         break;
-                    case 120:
+                    case T__120:
                         alt21 = 10;
                         break;
-                    case 128:
-                    case 140:
+                    case T__128:
+                    case T__140:
                         alt21 = 11;
                         break;
-                    case 206:
+                    case T__206:
                         alt21 = 13;
                         break;
                     // Any other first token fails with a lookahead depth of 1.
@@ -286,16 +286,16 @@ namespace	ExpressionEvaluator.Parser
                         	
                         	switch (LA19_0)
                         	{
-                        	    case 196:
+                        	    case T__196:
                         	        alt19 = 1;
                         	        break;
-                        	    case 143:
+                        	    case T__143:
                         	        alt19 = 2;
                         	        break;
-                        	    case 115:
+                        	    case T__115:
                         	        alt19 = 3;
                         	        break;
-                        	    case 182:
+                        	    case T__182:
                         	        alt19 = 4;
                         	        break;
                         	    default:
@@ -391,21 +391,21 @@ namespace	ExpressionEvaluator.Parser
                         	switch (LA20_0)
                         	{
                         	    // After these tokens only a method or a property can follow.
-                        	    case 107:
-                        	    case 110:
-                        	    case 113:
-                        	    case 118:
-                        	    case 123:
-                        	    case 133:
-                        	    case 142:
-                        	    case 150:
-                        	    case 155:
-                        	    case 173:
-                        	    case 177:
-                        	    case 181:
-                        	    case 189:
-                        	    case 190:
-                        	    case 193:
+                        	    case T__107:
+                        	    case T__110:
+                        	    case T__113:
+                        	    case T__118:
+                        	    case T__123:
+                        	    case T__133:
+                        	    case T__142:
+                        	    case T__150:
+                        	    case T__155:
+                        	    case T__173:
+                        	    case T__177:
+                        	    case T__181:
+                        	    case T__189:
+                        	    case T__190:
+                        	    case T__193:
                         	        {
                         	            int LA20_1 = input.LA(2);
                         	            
@@ -428,7 +428,7 @@ namespace	ExpressionEvaluator.Parser
                         	    // After 28 four kinds remain possible: method, property, indexer
                         	    // qualified by a type name and DOT, or field. The same four are
                         	    // tried for the larger token set below.
-                        	    case 28:
+                        	    case IDENTIFIER:
                         	        {
                         	            int LA20_2 = input.LA(2);
                         	            
@@ -456,40 +456,40 @@ namespace	ExpressionEvaluator.Parser
                         	            }
                         	        }
                         	        break;
-                        	    case 8:
-                        	    case 14:
-                        	    case 16:
-                        	    case 58:
-                        	    case 99:
-                        	    case 101:
-                        	    case 102:
-                        	    case 104:
-                        	    case 105:
-                        	    case 109:
-                        	    case 121:
-                        	    case 124:
-                        	    case 126:
-                        	    case 130:
-                        	    case 136:
-                        	    case 137:
-                        	    case 139:
-                        	    case 145:
-                        	    case 147:
-                        	    case 148:
-                        	    case 151:
-                        	    case 152:
-                        	    case 156:
-                        	    case 158:
-                        	    case 161:
-                        	    case 164:
-                        	    case 166:
-                        	    case 171:
-                        	    case 175:
-                        	    case 176:
-                        	    case 187:
-                        	    case 194:
-                        	    case 198:
-                        	    case 200:
+                        	    case DEFINE:
+                        	    case ELIF:
+                        	    case ENDIF:
+                        	    case UNDEF:
+                        	    case T__99:
+                        	    case T__101:
+                        	    case T__102:
+                        	    case T__104:
+                        	    case T__105:
+                        	    case T__109:
+                        	    case T__121:
+                        	    case T__124:
+                        	    case T__126:
+                        	    case T__130:
+                        	    case T__136:
+                        	    case T__137:
+                        	    case T__139:
+                        	    case T__145:
+                        	    case T__147:
+                        	    case T__148:
+                        	    case T__151:
+                        	    case T__152:
+                        	    case T__156:
+                        	    case T__158:
+                        	    case T__161:
+                        	    case T__164:
+                        	    case T__166:
+                        	    case T__171:
+                        	    case T__175:
+                        	    case T__176:
+                        	    case T__187:
+                        	    case T__194:
+                        	    case T__198:
+                        	    case T__200:
                         	        {
                         	            int LA20_3 = input.LA(2);
                         	            
@@ -518,15 +518,15 @@ namespace	ExpressionEvaluator.Parser
                         	        }
                         	        break;
                         	    // After these tokens only a method or a property can follow.
-                        	    case 50:
-                        	    case 38:
-                        	    case 27:
-                        	    case 6:
-                        	    case 53:
-                        	    case 61:
-                        	    case 56:
-                        	    case 21:
-                        	    case 37:
+                        	    case Real_literal:
+                        	    case NUMBER:
+                        	    case Hex_number:
+                        	    case Character_literal:
+                        	    case STRINGLITERAL:
+                        	    case Verbatim_string_literal:
+                        	    case TRUE:
+                        	    case FALSE:
+                        	    case NULL:
                         	        {
                         	            int LA20_4 = input.LA(2);
                         	            
@@ -548,14 +548,14 @@ namespace	ExpressionEvaluator.Parser
                         	                int stateNumber;
                         	                switch (LA20_0)
                         	                {
-                        	                    case 50: stateNumber = 4; break;
-                        	                    case 38: stateNumber = 5; break;
-                        	                    case 27: stateNumber = 6; break;
-                        	                    case 6: stateNumber = 7; break;
-                        	                    case 53: stateNumber = 8; break;
-                        	                    case 61: stateNumber = 9; break;
-                        	                    case 56: stateNumber = 10; break;
-                        	                    case 21: stateNumber = 11; break;
+                        	                    case Real_literal: stateNumber = 4; break;
+                        	                    case NUMBER: stateNumber = 5; break;
+                        	                    case Hex_number: stateNumber = 6; break;
+                        	                    case Character_literal: stateNumber = 7; break;
+                        	                    case STRINGLITERAL: stateNumber = 8; break;
+                        	                    case Verbatim_string_literal: stateNumber = 9; break;
+                        	                    case TRUE: stateNumber = 10; break;
+                        	                    case FALSE: stateNumber = 11; break;
                         	                    default: stateNumber = 12; break;
                         	                }
                         	                NoViableAltException nvae = new NoViableAltException("", 20, stateNumber, input, 2);
@@ -565,10 +565,10 @@ namespace	ExpressionEvaluator.Parser
                         	        break;
                         	    // 184 leads straight to an unqualified indexer and 157 to an
                         	    // operator. Neither needs a predicate.
-                        	    case 184:
+                        	    case T__184:
                         	        alt20 = 4;
                         	        break;
-                        	    case 157:
+                        	    case T__157:
                         	        alt20 = 6;
                         	        break;
                         	    default:
