@@ -1,23 +1,12 @@
 using System;
 using System.Diagnostics;
 using Antlr.Runtime.Tree;
-using IDictionary	= System.Collections.IDictionary;
-using Hashtable		= System.Collections.Hashtable;
 
 using Antlr.Runtime;
 
 
 
 using System.Collections.Generic;
-using CLSCompliantAttribute = System.CLSCompliantAttribute;
-using CodeDomProvider = System.CodeDom.Compiler.CodeDomProvider;
-using Console = System.Console;
-using DateTime = System.DateTime;
-using DictionaryEntry = System.Collections.DictionaryEntry;
-using Exception = System.Exception;
-using Regex = System.Text.RegularExpressions.Regex;
-using StackFrame = System.Diagnostics.StackFrame;
-using ToString = System.Object;
 
 namespace ExpressionEvaluator.Parser 
 {
