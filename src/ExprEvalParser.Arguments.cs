@@ -41,15 +41,15 @@ public partial class ExprEvalParser : Parser
     		try 
     		{
     		    // Choosing between a named and a positional argument needs two tokens. A name is
-    		    // an identifier followed by token 81, the '=' that argument_name matches, so the
-    		    // first token alone cannot tell "x = 1" from "x + 1".
+    		    // an identifier followed by the ':' that argument_name matches, so the
+    		    // first token alone cannot tell "x: 1" from "x + 1".
     		    int LA1_1 = input.LA(1);
 
     		    if ((LA1_1 == IDENTIFIER))
     		    {
     		        int LA1_2 = input.LA(2);
 
-    		        // Only token 81 in second place selects the named form. Any token in the
+    		        // Only ':' in second place selects the named form. Any token in the
     		        // follow set below keeps the argument positional.
     		        if ((LA1_2 == T__81))
     		        {
@@ -207,7 +207,7 @@ public partial class ExprEvalParser : Parser
     // $ANTLR end "argument"
 
     // $ANTLR start "argument_name"
-    // ExprEval.g3:313:0: public argument_name returns [string name] : identifier '=' ;
+    // ExprEval.g3:313:0: public argument_name returns [string name] : identifier ':' ;
     [GrammarRule("argument_name")]
     public string argument_name()
     {
@@ -218,8 +218,8 @@ public partial class ExprEvalParser : Parser
 
     	try 
     	{
-    		// ExprEval.g3:314:5: ( identifier '=' )
-    		// ExprEval.g3:314:5: identifier '='
+    		// ExprEval.g3:314:5: ( identifier ':' )
+    		// ExprEval.g3:314:5: identifier ':'
     		{
     			PushFollow(Follow._identifier_in_argument_name1912);
     			identifier103 = identifier();
@@ -270,7 +270,7 @@ public partial class ExprEvalParser : Parser
     		{
     		    int LA2_1 = input.LA(1);
 
-    		    // One token decides the passing mode. Token 170 ('ref') and token 159 ('out') are
+    		    // One token decides the passing mode. 'ref' and 'out' are
     		    // checked separately, and every other accepted start token begins a by-value
     		    // expression.
     		    if ((LA2_1 == Character_literal || LA2_1 == DEFINE || LA2_1 == ELIF || LA2_1 == ENDIF || LA2_1 == FALSE || (LA2_1 >= Hex_number && LA2_1 <= IDENTIFIER) || (LA2_1 >= LPAREN && LA2_1 <= NUMBER) || LA2_1 == Real_literal || LA2_1 == STRINGLITERAL || LA2_1 == TRUE || LA2_1 == UNDEF || LA2_1 == Verbatim_string_literal || LA2_1 == T__64 || LA2_1 == T__69 || LA2_1 == T__71 || (LA2_1 >= T__73 && LA2_1 <= T__74) || LA2_1 == T__77 || LA2_1 == T__99 || (LA2_1 >= T__101 && LA2_1 <= T__102) || (LA2_1 >= T__104 && LA2_1 <= T__107) || (LA2_1 >= T__109 && LA2_1 <= T__110) || (LA2_1 >= T__113 && LA2_1 <= T__114) || (LA2_1 >= T__118 && LA2_1 <= T__121) || (LA2_1 >= T__123 && LA2_1 <= T__124) || LA2_1 == T__126 || LA2_1 == T__130 || LA2_1 == T__133 || (LA2_1 >= T__136 && LA2_1 <= T__137) || LA2_1 == T__139 || LA2_1 == T__142 || LA2_1 == T__145 || (LA2_1 >= T__147 && LA2_1 <= T__148) || (LA2_1 >= T__150 && LA2_1 <= T__152) || (LA2_1 >= T__154 && LA2_1 <= T__156) || LA2_1 == T__158 || LA2_1 == T__161 || LA2_1 == T__164 || LA2_1 == T__166 || LA2_1 == T__171 || LA2_1 == T__173 || (LA2_1 >= T__175 && LA2_1 <= T__178) || LA2_1 == T__181 || LA2_1 == T__184 || (LA2_1 >= T__187 && LA2_1 <= T__191) || (LA2_1 >= T__193 && LA2_1 <= T__194) || LA2_1 == T__198 || LA2_1 == T__200 || LA2_1 == T__206))
@@ -609,8 +609,8 @@ public partial class ExprEvalParser : Parser
     				{
     				    int LA5_1 = input.LA(1);
 
-    				    // A rank marker is recognised only when token 95 is followed by token 76
-    				    // or 96. Any other pair ends the loop and leaves token 95 unconsumed for
+    				    // A rank marker is recognised only when '[' is followed by ','
+    				    // or ']'. Any other pair ends the loop and leaves the '[' unconsumed for
     				    // the caller.
     				    if ((LA5_1 == T__95))
     				    {

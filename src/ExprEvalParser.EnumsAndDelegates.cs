@@ -23,8 +23,8 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                 {
                     int LA204_0 = input.LA(1);
 
-                    // The members are optional. If the next token cannot start a member, only 201
-                    // and 205 are matched, so an empty body is accepted.
+                    // The members are optional. If the next token cannot start a member, only '{'
+                    // and '}' are matched, so an empty body is accepted.
                     if ( (LA204_0 == DEFINE || LA204_0 == ELIF || LA204_0 == ENDIF || LA204_0 == IDENTIFIER || LA204_0 == UNDEF || LA204_0 == T__95 || LA204_0 == T__99 || LA204_0 == T__101 || LA204_0 == T__102 || (LA204_0 >= T__104 && LA204_0 <= T__105) || LA204_0 == T__109 || LA204_0 == T__121 || LA204_0 == T__124 || LA204_0 == T__126 || LA204_0 == T__130 || LA204_0 == T__136 || LA204_0 == T__137 || LA204_0 == T__139 || LA204_0 == T__145 || (LA204_0 >= T__147 && LA204_0 <= T__148) || (LA204_0 >= T__151 && LA204_0 <= T__152) || LA204_0 == T__156 || LA204_0 == T__158 || LA204_0 == T__161 || LA204_0 == T__164 || LA204_0 == T__166 || LA204_0 == T__171 || (LA204_0 >= T__175 && LA204_0 <= T__176) || LA204_0 == T__187 || LA204_0 == T__194 || LA204_0 == T__198 || LA204_0 == T__200) )
                     {
                         alt204 = 1;
@@ -127,12 +127,12 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                         {
                             // A T__76 is taken as a separator only when the token after it can
                             // begin another member. Otherwise it is left for the optional trailing
-                            // T__76 in enum_body, so a list that ends in T__76 just before 205
+                            // T__76 in enum_body, so a list that ends in T__76 just before '}'
                             // still parses.
                             int LA205_1 = input.LA(2);
 
                             // This set must stay equal to the one in enum_body; it is the start
-                            // set of enum_member_declaration. It holds 95 because a member may
+                            // set of enum_member_declaration. It holds '[' because a member may
                             // open with attributes, plus the tokens accepted by identifier.
                             if ( (LA205_1 == DEFINE || LA205_1 == ELIF || LA205_1 == ENDIF || LA205_1 == IDENTIFIER || LA205_1 == UNDEF || LA205_1 == T__95 || LA205_1 == T__99 || LA205_1 == T__101 || LA205_1 == T__102 || (LA205_1 >= T__104 && LA205_1 <= T__105) || LA205_1 == T__109 || LA205_1 == T__121 || LA205_1 == T__124 || LA205_1 == T__126 || LA205_1 == T__130 || LA205_1 == T__136 || LA205_1 == T__137 || LA205_1 == T__139 || LA205_1 == T__145 || (LA205_1 >= T__147 && LA205_1 <= T__148) || (LA205_1 >= T__151 && LA205_1 <= T__152) || LA205_1 == T__156 || LA205_1 == T__158 || LA205_1 == T__161 || LA205_1 == T__164 || LA205_1 == T__166 || LA205_1 == T__171 || (LA205_1 >= T__175 && LA205_1 <= T__176) || LA205_1 == T__187 || LA205_1 == T__194 || LA205_1 == T__198 || LA205_1 == T__200) )
                             {
@@ -201,7 +201,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                 {
                     int LA206_0 = input.LA(1);
 
-                    // Attributes are optional and are tried only when the member starts with 95.
+                    // Attributes are optional and are tried only when the member starts with '['.
                     if ( (LA206_0 == T__95) )
                     {
                         alt206 = 1;
@@ -666,7 +666,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
                 {
                     int LA213_0 = input.LA(1);
 
-                    // Each type parameter may start with attributes when the next token is 95.
+                    // Each type parameter may start with attributes when the next token is '['.
                     if ( (LA213_0 == T__95) )
                     {
                         alt213 = 1;
@@ -1017,7 +1017,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
             	    	            {
             	    	                // T__198 both starts a secondary constraint and opens the
             	    	                // next constraints clause, so a third token decides. Only
-            	    	                // when LA(3) is one of these (-1 being end of input) is
+            	    	                // when LA(3) is one of these (EOF being end of input) is
             	    	                // T__76 treated as a separator inside this list. Otherwise
             	    	                // T__76 is left unconsumed, so the loop in
             	    	                // type_parameter_constraints_clauses can match it and

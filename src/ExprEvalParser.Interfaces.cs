@@ -160,7 +160,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     // $ANTLR end "interface_member_declarations"
 
     // $ANTLR start "interface_member_declaration"
-    // interface_member_declaration : ( attributes )? ( modifiers )? ( 'readonly' interface_method_declaration | interface_event_declaration | type ( ( type '(' )=> interface_method_declaration | ( type identifier '{' )=> interface_property_declaration | interface_indexer_declaration ) );
+    // interface_member_declaration : ( attributes )? ( modifiers )? ( 'void' interface_method_declaration | interface_event_declaration | type ( ( type '(' )=> interface_method_declaration | ( type identifier '{' )=> interface_property_declaration | interface_indexer_declaration ) );
     [GrammarRule("interface_member_declaration")]
     public void interface_member_declaration()
     		
@@ -228,7 +228,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
 
     	    	}
 
-    	    	// ( 'readonly' interface_method_declaration | interface_event_declaration | type ( ... ) )
+    	    	// ( 'void' interface_method_declaration | interface_event_declaration | type ( ... ) )
     	    	int alt239 = 3;
     	    	try 
     	    	{
@@ -236,7 +236,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	    if ( (LA239_0==T__196) )
     	    	    {
     	    	        // T__196 alone cannot choose the branch, so the second token decides. A
-    	    	        // token from this list selects the 'readonly' method form, T__71 selects
+    	    	        // token from this list selects the 'void' method form, T__71 selects
     	    	        // the type-first form, and anything else is a syntax error. T__196 is
     	    	        // absent from the type-start test further down, so a member type that
     	    	        // begins with T__196 is reached only through the T__71 case.
@@ -327,7 +327,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	switch (alt239) 
     	    	{
     	    	    case 1:
-    	    	        // 'readonly' interface_method_declaration
+    	    	        // 'void' interface_method_declaration
     	    	        {
     	    	        	// T__196 is consumed here, and no type() call follows, so
     	    	        	// interface_method_declaration begins directly at the identifier in
@@ -363,7 +363,7 @@ public partial class ExprEvalParser : Antlr.Runtime.Parser
     	    	        	try 
     	    	        	{
     	    	        	    // The type has already been consumed, so LA(1) is the first token
-    	    	        	    // after it. T__184 alone means an indexer. For token 28 or a token
+    	    	        	    // after it. T__184 alone means an indexer. For IDENTIFIER or a token
     	    	        	    // from the list below, LA(2) decides: T__83 or LPAREN leads to a
     	    	        	    // method, and T__201 leads to a property.
     	    	        	    switch ( input.LA(1) ) 

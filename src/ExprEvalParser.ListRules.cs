@@ -245,7 +245,7 @@ public void delegate_declaration_list()
             int alt279 = 2;
             int LA279_0 = input.LA(1);
 
-            // Besides the attributes and modifier tokens, only token 120 starts an item, so a
+            // Besides the attributes and modifier tokens, only 'delegate' starts an item, so a
             // delegate declaration with neither must begin with it.
             if (LA279_0 == T__95 || LA279_0 == T__100 || LA279_0 == T__120 || LA279_0 == T__129 || LA279_0 == T__144
                 || LA279_0 == T__154 || LA279_0 == T__160 || LA279_0 == T__165 || (LA279_0 >= T__167 && LA279_0 <= T__169)
@@ -322,9 +322,8 @@ public void local_variable_declaration_list()
             int alt280 = 2;
             int LA280_0 = input.LA(1);
 
-            // This is the property_declaration_list set without 95 and the modifier tokens (100,
-            // 129, 144, 154, 160, 165, 167-169, 174, 180, 192, 195, 197), so a local declaration
-            // cannot begin with attributes or modifiers.
+            // This is the property_declaration_list set without '[' and the modifier tokens, so a
+            // local declaration cannot begin with attributes or modifiers.
             if (LA280_0 == DEFINE || LA280_0 == ELIF || LA280_0 == ENDIF || LA280_0 == IDENTIFIER || LA280_0 == UNDEF || LA280_0 == T__99
                 || (LA280_0 >= T__101 && LA280_0 <= T__102) || (LA280_0 >= T__104 && LA280_0 <= T__105) || LA280_0 == T__107
                 || (LA280_0 >= T__109 && LA280_0 <= T__110) || LA280_0 == T__113 || LA280_0 == T__118 || LA280_0 == T__121
@@ -390,7 +389,7 @@ public void local_variable_initializer_list()
             int alt281 = 2;
             int LA281_0 = input.LA(1);
 
-            // This is the expression start set plus 179 and 201, which can begin an initializer
+            // This is the expression start set plus 'stackalloc' and '{', which can begin an initializer
             // but not an expression.
             if (LA281_0 == Character_literal || LA281_0 == DEFINE || LA281_0 == ELIF || LA281_0 == ENDIF || LA281_0 == FALSE
                 || (LA281_0 >= Hex_number && LA281_0 <= IDENTIFIER) || (LA281_0 >= LPAREN && LA281_0 <= NUMBER)
@@ -595,7 +594,7 @@ public void invocation_expression_list()
             int alt284 = 2;
             int LA284_0 = input.LA(1);
 
-            // Neither the literal tokens nor 35, 36, 64, 69, 71, 73, 74 or 77 start an item here,
+            // Neither the literal tokens nor '(', '-', '!', '&&', '*', '+', '++' or '--' start an item here,
             // so a line opening with one of them ends this list.
             if (LA284_0 == DEFINE || LA284_0 == ELIF || LA284_0 == ENDIF || LA284_0 == IDENTIFIER || LA284_0 == UNDEF || LA284_0 == T__99
                 || (LA284_0 >= T__101 && LA284_0 <= T__102) || (LA284_0 >= T__104 && LA284_0 <= T__107)

@@ -866,7 +866,7 @@ namespace ExpressionEvaluator.Parser
         
         /// <summary>
         /// Matches exactly one token out of four token types: T__144, T__165, T__167 and T__168.
-        /// Every modifier decision in this file tests these same four. A change to the set must be
+        /// Every accessor-modifier decision in this file tests these same four. A change to the set must be
         /// made in all of them, or a caller will commit to a modifier this rule then rejects.
         /// </summary>
         [GrammarRule( "accessor_modifier" )]

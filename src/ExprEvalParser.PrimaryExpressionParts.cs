@@ -33,7 +33,7 @@ namespace ExpressionEvaluator.Parser
 
 			try
 			{
-				// ExprEval.g:365:2: ( predefined_type | identifier generic_argument_list | identifier | NEW | UNCHECKED | paren_expression | typeof_expression | literal )
+				// ExprEval.g:365:2: ( predefined_type | identifier generic_argument_list | identifier | 'base' | 'this' | paren_expression | typeof_expression | literal )
 				int alt8 = 8;
 				// One token of lookahead picks the alternative, except for identifier-like tokens.
 				// Those need syntactic predicates to tell a generic name from a plain one.
@@ -231,13 +231,13 @@ namespace ExpressionEvaluator.Parser
 					}
 					break;
 				case 4 :
-					// ExprEval.g:372:3: NEW
+					// ExprEval.g:372:3: 'base'
 					{
 					Match(input,T__106,Follow._106_in_primary_expression_start1542); if (state.failed) return retval;
 					}
 					break;
 				case 5 :
-					// ExprEval.g:373:3: UNCHECKED
+					// ExprEval.g:373:3: 'this'
 					{
 					Match(input,T__184,Follow._184_in_primary_expression_start1533); if (state.failed) return retval;
 					}

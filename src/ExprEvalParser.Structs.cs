@@ -44,7 +44,7 @@ namespace  ExpressionEvaluator.Parser
 	            	try 
 	            	{
 	            	    int LA173_0 = input.LA(1);
-	            	    // Token 81 is T__81, the token struct_interfaces matches first, so this
+	            	    // T__81 (':') is the token struct_interfaces matches first, so this
 	            	    // branch is taken only when that rule can start.
 	            	    if ( (LA173_0==T__81) )
 	            	    {
@@ -74,7 +74,7 @@ namespace  ExpressionEvaluator.Parser
 	            	try 
 	            	{
 	            	    int LA174_0 = input.LA(1);
-	            	    // Only token 198 starts the constraint clauses. Any other token skips them
+	            	    // Only 'where' starts the constraint clauses. Any other token skips them
 	            	    // and goes on to the body.
 	            	    if ( (LA174_0==T__198) )
 	            	    {

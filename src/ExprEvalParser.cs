@@ -87,7 +87,7 @@ namespace	ExpressionEvaluator.Parser
                         break;
                     case T__196:
                         {
-                            // Token 196 starts alternative 5, where it is matched as T__196, only
+                            // 'void' starts alternative 5, where it is matched as T__196, only
                             // when the token after it is one that alternative 5 accepts next. If
                             // the second token is T__71, the whole sequence is parsed as a type
                             // instead (alternative 6).
@@ -136,14 +136,14 @@ namespace	ExpressionEvaluator.Parser
                         break;
                     case IDENTIFIER:
                         {
-                            // Token 28 can begin either a type or a constructor, and the second
-                            // token decides. Example: 28 followed by LPAREN is a constructor
+                            // IDENTIFIER can begin either a type or a constructor, and the second
+                            // token decides. Example: IDENTIFIER followed by LPAREN is a constructor
                             // (alternative 12), while 28 followed by IDENTIFIER or DOT is a type
                             // (alternative 6).
                             int LA21_7 = input.LA(2);
                             
-                            // This set is wider than the one checked after 196. It also admits
-                            // DOT, T__71, T__82..T__83, 93, T__95, 157 and 184.
+                            // This set is wider than the one checked after 'void'. It also admits
+                            // DOT, T__71, T__82..T__83, T__93, T__95, T__157 and T__184.
                             if ((LA21_7 == Character_literal || LA21_7 == DEFINE || LA21_7 == DOT || LA21_7 == ELIF || LA21_7 == ENDIF || LA21_7 == FALSE || (LA21_7 >= Hex_number && LA21_7 <= IDENTIFIER) || (LA21_7 >= NULL && LA21_7 <= NUMBER) || LA21_7 == Real_literal || LA21_7 == STRINGLITERAL || LA21_7 == TRUE || LA21_7 == UNDEF || LA21_7 == Verbatim_string_literal || LA21_7 == T__71 || (LA21_7 >= T__82 && LA21_7 <= T__83) || LA21_7 == T__93 || LA21_7 == T__95 || LA21_7 == T__99 || (LA21_7 >= T__101 && LA21_7 <= T__102) || (LA21_7 >= T__104 && LA21_7 <= T__105) || LA21_7 == T__107 || (LA21_7 >= T__109 && LA21_7 <= T__110) || LA21_7 == T__113 || LA21_7 == T__118 || LA21_7 == T__121 || (LA21_7 >= T__123 && LA21_7 <= T__124) || LA21_7 == T__126 || LA21_7 == T__130 || LA21_7 == T__133 || (LA21_7 >= T__136 && LA21_7 <= T__137) || LA21_7 == T__139 || LA21_7 == T__142 || LA21_7 == T__145 || (LA21_7 >= T__147 && LA21_7 <= T__148) || (LA21_7 >= T__150 && LA21_7 <= T__152) || (LA21_7 >= T__155 && LA21_7 <= T__158) || LA21_7 == T__161 || LA21_7 == T__164 || LA21_7 == T__166 || LA21_7 == T__171 || LA21_7 == T__173 || (LA21_7 >= T__175 && LA21_7 <= T__177) || LA21_7 == T__181 || LA21_7 == T__184 || LA21_7 == T__187 || (LA21_7 >= T__189 && LA21_7 <= T__190) || (LA21_7 >= T__193 && LA21_7 <= T__194) || LA21_7 == T__198 || LA21_7 == T__200))
                             {
                                 alt21 = 6;
@@ -160,7 +160,7 @@ namespace	ExpressionEvaluator.Parser
                             }
                         }
                         break;
-                    // Same two-token test as for 28. LPAREN second means constructor, a token from
+                    // Same two-token test as for IDENTIFIER. LPAREN second means constructor, a token from
                     // the set means type, and anything else fails in state 8.
                     case DEFINE:
                     case ELIF:
@@ -215,8 +215,8 @@ namespace	ExpressionEvaluator.Parser
                             }
                         }
                         break;
-                    // The remaining choices need only one token: 115 class, 182 struct, 18 enum,
-                    // 120 delegate, 128 or 140 conversion operator, and 206 destructor.
+                    // The remaining choices need only one token: 'class', 'struct', 'enum',
+                    // 'delegate', 'explicit' or 'implicit' conversion operator, and '~' destructor.
                     case T__115:
                         alt21 = 7;
                         break;
@@ -276,8 +276,8 @@ namespace	ExpressionEvaluator.Parser
                     case 3 :
                         // 'partial' followed by a method, interface, class or struct declaration
                         {
-                        	// After 'partial' only four tokens are accepted. 196 is consumed here
-                        	// before method_declaration, while 143, 115 and 182 are left in the
+                        	// After 'partial' only four tokens are accepted. 'void' is consumed here
+                        	// before method_declaration, while 'interface', 'class' and 'struct' are left in the
                         	// input for interface_declaration, class_declaration and
                         	// struct_declaration to match themselves.
                         	Match(input,T__163,Follow._163_in_class_member_declaration683); if (state.failed) return ;
@@ -352,7 +352,7 @@ namespace	ExpressionEvaluator.Parser
                     case 4 :
                         // interface_declaration
                         {
-                        	// Reached without 'partial'. Token 143 is still unconsumed and is
+                        	// Reached without 'partial'. 'interface' is still unconsumed and is
                         	// matched inside interface_declaration.
                         	PushFollow(Follow._interface_declaration_in_class_member_declaration757);
                         	interface_declaration();
@@ -425,7 +425,7 @@ namespace	ExpressionEvaluator.Parser
                         	            }
                         	        }
                         	        break;
-                        	    // After 28 four kinds remain possible: method, property, indexer
+                        	    // After IDENTIFIER four kinds remain possible: method, property, indexer
                         	    // qualified by a type name and DOT, or field. The same four are
                         	    // tried for the larger token set below.
                         	    case IDENTIFIER:
@@ -542,8 +542,8 @@ namespace	ExpressionEvaluator.Parser
                         	            {
                         	                if (state.backtracking > 0) {state.failed = true; return ;}
                         	                // The state number records which token led here. For
-                        	                // example, 50 gives 4 and 21 gives 11. The default 12
-                        	                // is reached only by 37, the one token in the group
+                        	                // example, Real_literal gives 4 and FALSE gives 11. The default 12
+                        	                // is reached only by NULL, the one token in the group
                         	                // without a case of its own.
                         	                int stateNumber;
                         	                switch (LA20_0)
@@ -563,7 +563,7 @@ namespace	ExpressionEvaluator.Parser
                         	            }
                         	        }
                         	        break;
-                        	    // 184 leads straight to an unqualified indexer and 157 to an
+                        	    // 'this' leads straight to an unqualified indexer and 'operator' to an
                         	    // operator. Neither needs a predicate.
                         	    case T__184:
                         	        alt20 = 4;
