@@ -1,4 +1,4 @@
-// The lexer: turns C# source text into the token types of ExprEvalParser (see TOKENS.md).
+// The lexer: turns C# source text into the token types of ExprEvalParser.
 namespace ExpressionEvaluator.Parser
 {
 	using System;

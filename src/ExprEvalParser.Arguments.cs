@@ -402,7 +402,6 @@ public partial class ExprEvalParser : Parser
 
     			    if ((LA4_1 == LPAREN))
     			    {
-    			        input.LA(2);
 
     			        // After 'ref', an LPAREN may open a "(type)" prefix or a parenthesised
     			        // expression. The predicate parses ahead speculatively and picks the

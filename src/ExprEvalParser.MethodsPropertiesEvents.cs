@@ -1055,7 +1055,6 @@ namespace ExpressionEvaluator.Parser
                             case T__198:
                             case T__200:
                             {
-                                input.LA( 2 );
 
                                 if ( this.EvaluatePredicate( synpred275_ExprEval_fragment ) ) 
                                 {

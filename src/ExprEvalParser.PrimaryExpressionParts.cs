@@ -21,7 +21,7 @@ namespace ExpressionEvaluator.Parser
 			retval.Start = input.LT(1);
 			Antlr.Runtime.ParserRuleReturnScope<IToken> predefined_type1 = default(Antlr.Runtime.ParserRuleReturnScope<IToken>);
 
-			Antlr.Runtime.ParserRuleReturnScope<IToken> identifier2 = default(Antlr.Runtime.ParserRuleReturnScope<IToken>);
+			identifier_return identifier2 = default(identifier_return);
 
 
 			Expression paren_expression3 = default(Expression);
@@ -226,7 +226,7 @@ namespace ExpressionEvaluator.Parser
 					if (state.failed) return retval;
 					if ( state.backtracking == 0 )
 					{
-						retval.value =  ((identifier_return)identifier2 != null) ? ((identifier_return)identifier2).value : default(Expression);
+						retval.value =  (identifier2 != null) ? identifier2.value : default(Expression);
 					}
 					}
 					break;

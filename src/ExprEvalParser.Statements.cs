@@ -779,7 +779,7 @@ namespace ExpressionEvaluator.Parser
 		private static partial class Follow
 		{
 			// The tokens that start an expression, a type and a statement.
-			// The first commit's start sets also hold '&&' (69).
+			// The declaration rules' start sets also hold '&&'.
 			internal static readonly BitSet StmtExprStart = ExpressionStartTokens.Or(new BitSet(new int[] { T__69 }));
 			internal static readonly BitSet StmtTypeStart = IdentifierTokens.Or(PredefinedTypeTokens);
 			internal static readonly BitSet StmtStart = StmtExprStart.Or(new BitSet(new int[] { IF, SEMI, USING, T__108, T__116, T__117, T__122, T__132, T__134, T__135, T__138, T__149, T__172, T__183, T__185, T__186, T__192, T__199, T__201 }));

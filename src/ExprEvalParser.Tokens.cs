@@ -2,7 +2,7 @@ namespace ExpressionEvaluator.Parser
 {
 	using Antlr.Runtime;
 
-	// The token table: every token type of the grammar, fixed by number (see TOKENS.md).
+	// The token table: every token type of the grammar, fixed by number.
 	public partial class ExprEvalParser : Antlr.Runtime.Parser
 	{
 		internal static readonly string[] tokenNames = new string[] {

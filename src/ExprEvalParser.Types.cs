@@ -12,11 +12,11 @@ namespace ExpressionEvaluator.Parser
 	// CLR types.
 	public partial class ExprEvalParser : Antlr.Runtime.Parser
 	{
-		// IDENTIFIER and the contextual words that the first commit's decisions accept as names.
+		// IDENTIFIER and the contextual words that the parser's decisions accept as names.
 		internal static readonly BitSet IdentifierTokens = new BitSet(new int[] { IDENTIFIER, DEFINE, ELIF, ENDIF, UNDEF, T__99, T__101, T__102, T__104, T__105, T__109, T__121, T__124, T__126, T__130, T__136, T__137, T__139, T__145, T__147, T__148, T__151, T__152, T__156, T__158, T__161, T__164, T__166, T__171, T__175, T__176, T__187, T__194, T__198, T__200 });
 		internal static readonly BitSet PredefinedTypeTokens = new BitSet(new int[] { T__107, T__110, T__113, T__118, T__123, T__133, T__142, T__150, T__155, T__173, T__177, T__181, T__189, T__190, T__193 });
 		internal static readonly BitSet LiteralTokens = new BitSet(new int[] { Character_literal, FALSE, Hex_number, NULL, NUMBER, Real_literal, STRINGLITERAL, TRUE, Verbatim_string_literal });
-		// The tokens that start an expression (C#'s set: '&' (68), not '&&').
+		// The tokens that start an expression (C#'s set: '&', not '&&').
 		internal static readonly BitSet ExpressionStartTokens = IdentifierTokens.Or(PredefinedTypeTokens).Or(LiteralTokens).Or(new BitSet(new int[] { LPAREN, MINUS, T__64, T__68, T__71, T__73, T__74, T__77, T__206, T__106, T__114, T__119, T__120, T__154, T__178, T__184, T__188, T__191 }));
 
 		// Joins a dotted name part by part: the first parts that name no type form a namespace, a
