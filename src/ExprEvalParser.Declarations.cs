@@ -1110,20 +1110,20 @@ namespace ExpressionEvaluator.Parser
 
 			// Token groups: names, predefined types, types, modifiers, literals, member and parameter starts.
 			internal static readonly int[] Ids = IdentifierTokens.ToArray();
-			internal static readonly int[] Pre = PredefinedTypeTokens.ToArray();
-			internal static readonly int[] Types = Cat(Cat(Ids, Pre), T__196);
+			internal static readonly int[] Predefined = PredefinedTypeTokens.ToArray();
+			internal static readonly int[] Types = Cat(Cat(Ids, Predefined), T__196);
 			internal static readonly int[] Mods = { T__100, T__129, T__144, T__154, T__160, T__165, T__167, T__168, T__169, T__174, T__180, T__192, T__195, T__197 };
 			internal static readonly int[] Lits = LiteralTokens.ToArray();
-			internal static readonly int[] Qids = Cat(Cat(Cat(Ids, Pre), Lits), T__106, T__184);
-			internal static readonly int[] Kinds = Cat(Types, T__116, T__127, T__163, T__143, T__115, T__182, ENUM, T__120, T__128, T__140);
-			internal static readonly int[] StructMembers = Cat(Cat(Kinds, Mods), T__95);
+			internal static readonly int[] Qids = Cat(Cat(Cat(Ids, Predefined), Lits), T__106, T__184);
+			internal static readonly int[] MemberKinds = Cat(Types, T__116, T__127, T__163, T__143, T__115, T__182, ENUM, T__120, T__128, T__140);
+			internal static readonly int[] StructMembers = Cat(Cat(MemberKinds, Mods), T__95);
 			internal static readonly int[] Members = Cat(StructMembers, T__206);
 			internal static readonly int[] Params = Cat(Types, T__95, T__159, T__162, T__170, T__184);
 			internal static readonly int[] InterfaceKinds = Cat(Types, T__127);
 			internal static readonly int[] Accessors = { T__95, T__137, T__176, T__144, T__165, T__167, T__168 };
-			// The first commit's expression-start sets: '&&' (69) where C# has '&' (68), as TOKENS.md notes.
+			// The declaration rules' expression-start sets: '&&' where C# has '&'.
 			internal static readonly int[] Exprs = Cat(System.Array.FindAll(ExpressionStartTokens.ToArray(), t => t != T__68), T__69);
-			private static readonly int[] Blocks = { SEMI, T__201 };
+			private static readonly int[] BlockStarts = { SEMI, T__201 };
 			private static readonly int[] VariantParams = Cat(Ids, T__95, T__141, T__159);
 			internal static readonly BitSet ModifierTokens = new BitSet(Mods);
 			internal static readonly BitSet ClassMemberStartTokens = new BitSet(Members);
@@ -1133,8 +1133,8 @@ namespace ExpressionEvaluator.Parser
 			internal static readonly BitSet OverloadableOperatorTokens = new BitSet(new int[] { T__73, MINUS, T__64, T__206, T__74, T__77, TRUE, FALSE, T__71, T__79, T__66, T__68, T__202, T__97, T__84, T__88, T__65, T__83, T__90, T__86 });
 
 			// ExprEvalParser.cs: class_member_declaration
-			public static readonly BitSet _attributes_in_class_member_declaration629 = Of(Cat(Kinds, Mods), T__206);
-			public static readonly BitSet _modifiers_in_class_member_declaration638 = Of(Kinds, T__206);
+			public static readonly BitSet _attributes_in_class_member_declaration629 = Of(Cat(MemberKinds, Mods), T__206);
+			public static readonly BitSet _modifiers_in_class_member_declaration638 = Of(MemberKinds, T__206);
 			public static readonly BitSet _116_in_class_member_declaration647 = Of(Types);
 			public static readonly BitSet _type_in_class_member_declaration651 = Of(Ids);
 			public static readonly BitSet _constant_declarators_in_class_member_declaration655 = Of(SEMI);
@@ -1186,10 +1186,10 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _attributes_in_accessor_declarations6908 = Of(T__137, T__144, T__165, T__167, T__168, EOR);
 			public static readonly BitSet _get_accessor_declaration_in_accessor_declarations6913 = Of(EOR);
 			public static readonly BitSet _accessor_modifier_in_get_accessor_declaration6928 = Of(T__137);
-			public static readonly BitSet _137_in_get_accessor_declaration6933 = Of(Blocks);
+			public static readonly BitSet _137_in_get_accessor_declaration6933 = Of(BlockStarts);
 			public static readonly BitSet _accessor_body_in_get_accessor_declaration6937 = Of(EOR);
 			public static readonly BitSet _accessor_modifier_in_set_accessor_declaration6950 = Of(T__176);
-			public static readonly BitSet _176_in_set_accessor_declaration6955 = Of(Blocks);
+			public static readonly BitSet _176_in_set_accessor_declaration6955 = Of(BlockStarts);
 			public static readonly BitSet _accessor_body_in_set_accessor_declaration6959 = Of(EOR);
 			public static readonly BitSet _block_in_accessor_body6997 = Of(EOR);
 			public static readonly BitSet _127_in_event_declaration7012 = Of(Types);
@@ -1208,9 +1208,9 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _remove_accessor_declaration_in_event_accessor_declarations7145 = Of(T__95, T__101);
 			public static readonly BitSet _attributes_in_event_accessor_declarations7149 = Of(T__101);
 			public static readonly BitSet _add_accessor_declaration_in_event_accessor_declarations7154 = Of(EOR);
-			public static readonly BitSet _101_in_add_accessor_declaration7169 = Of(Blocks);
+			public static readonly BitSet _101_in_add_accessor_declaration7169 = Of(BlockStarts);
 			public static readonly BitSet _block_in_add_accessor_declaration7173 = Of(EOR);
-			public static readonly BitSet _171_in_remove_accessor_declaration7186 = Of(Blocks);
+			public static readonly BitSet _171_in_remove_accessor_declaration7186 = Of(BlockStarts);
 			public static readonly BitSet _block_in_remove_accessor_declaration7190 = Of(EOR);
 			public static readonly BitSet _ENUM_in_enum_declaration7207 = Of(Ids);
 			public static readonly BitSet _identifier_in_enum_declaration7211 = Of(T__81, T__201);
@@ -1350,7 +1350,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _unary_expression_in_unary_expression_list14904 = Of(SEMI);
 			public static readonly BitSet _SEMI_in_unary_expression_list14906 = Of(Exprs, EOR);
 			public static readonly BitSet _invocation_expression_in_invocation_expression_list14922 = Of(SEMI);
-			public static readonly BitSet _SEMI_in_invocation_expression_list14924 = Of(Cat(Ids, Pre), T__106, T__184, T__188, EOR);
+			public static readonly BitSet _SEMI_in_invocation_expression_list14924 = Of(Cat(Ids, Predefined), T__106, T__184, T__188, EOR);
 
 			// This file's rules
 			public static readonly BitSet _attribute_section_in_attributes = Of(T__95, EOR);
@@ -1394,10 +1394,10 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _SEMI_in_interface_declaration = Of(EOR);
 			public static readonly BitSet _type_in_interface_type_list = Of(T__76, EOR);
 			public static readonly BitSet _76_in_interface_type_list = Of(Types);
-			public static readonly BitSet _attributes_in_struct_member_declaration = Of(Kinds, Mods);
-			public static readonly BitSet _modifiers_in_struct_member_declaration = Of(Kinds);
+			public static readonly BitSet _attributes_in_struct_member_declaration = Of(MemberKinds, Mods);
+			public static readonly BitSet _modifiers_in_struct_member_declaration = Of(MemberKinds);
 			public static readonly BitSet _class_member_declaration_in_struct_member_declaration = Of(EOR);
-			public static readonly BitSet _method_header_in_method_declaration = Of(Blocks);
+			public static readonly BitSet _method_header_in_method_declaration = Of(BlockStarts);
 			public static readonly BitSet _method_body_in_method_declaration = Of(EOR);
 			public static readonly BitSet _variable_declarators_in_field_declaration = Of(SEMI);
 			public static readonly BitSet _SEMI_in_field_declaration = Of(EOR);
@@ -1434,7 +1434,7 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _overloadable_operator_in_operator_declaration = Of(LPAREN);
 			public static readonly BitSet _LPAREN_in_operator_declaration = Of(Params);
 			public static readonly BitSet _formal_parameter_list_in_operator_declaration = Of(RPAREN);
-			public static readonly BitSet _RPAREN_in_operator_declaration = Of(Blocks);
+			public static readonly BitSet _RPAREN_in_operator_declaration = Of(BlockStarts);
 			public static readonly BitSet _block_in_operator_declaration = Of(EOR);
 			public static readonly BitSet _GT_in_overloadable_operator = Of(GT, EOR);
 			public static readonly BitSet _157_in_conversion_operator_declaration = Of(Types);
@@ -1442,20 +1442,20 @@ namespace ExpressionEvaluator.Parser
 			public static readonly BitSet _LPAREN_in_conversion_operator_declaration = Of(Types);
 			public static readonly BitSet _type_in_conversion_operator_declaration_parameter = Of(Ids);
 			public static readonly BitSet _identifier_in_conversion_operator_declaration = Of(RPAREN);
-			public static readonly BitSet _RPAREN_in_conversion_operator_declaration = Of(Blocks);
+			public static readonly BitSet _RPAREN_in_conversion_operator_declaration = Of(BlockStarts);
 			public static readonly BitSet _block_in_conversion_operator_declaration = Of(EOR);
 			public static readonly BitSet _identifier_in_constructor_declaration = Of(LPAREN);
 			public static readonly BitSet _LPAREN_in_constructor_declaration = Of(Params, RPAREN);
 			public static readonly BitSet _formal_parameter_list_in_constructor_declaration = Of(RPAREN);
 			public static readonly BitSet _RPAREN_in_constructor_declaration = Of(T__81, SEMI, T__201);
-			public static readonly BitSet _constructor_initializer_in_constructor_declaration = Of(Blocks);
+			public static readonly BitSet _constructor_initializer_in_constructor_declaration = Of(BlockStarts);
 			public static readonly BitSet _block_in_constructor_declaration = Of(EOR);
 			public static readonly BitSet _81_in_constructor_initializer = Of(T__106, T__184);
 			public static readonly BitSet _arguments_in_constructor_initializer = Of(EOR);
 			public static readonly BitSet _206_in_destructor_declaration = Of(Ids);
 			public static readonly BitSet _identifier_in_destructor_declaration = Of(LPAREN);
 			public static readonly BitSet _LPAREN_in_destructor_declaration = Of(RPAREN);
-			public static readonly BitSet _RPAREN_in_destructor_declaration = Of(Blocks);
+			public static readonly BitSet _RPAREN_in_destructor_declaration = Of(BlockStarts);
 			public static readonly BitSet _block_in_destructor_declaration = Of(EOR);
 			public static readonly BitSet _qid_start_in_qid = Of(DOT, PTR, EOR);
 			public static readonly BitSet _access_identifier_in_qid = Of(DOT, PTR, EOR);
