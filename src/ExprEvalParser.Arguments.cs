@@ -4,7 +4,6 @@ namespace  ExpressionEvaluator.Parser
 	
 	using Antlr.Runtime.Tree;
 	using ExpressionEvaluator.Parser.Expressions;
-	using ExpressionEvaluator.Parser.Statements;
 	using System.Linq.Expressions;
 
 public partial class ExprEvalParser : Parser
